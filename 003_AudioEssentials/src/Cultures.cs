@@ -1,0 +1,99 @@
+using System;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Cursor = System.Windows.Input.Cursor;
+using Microsoft.Win32;
+using System.Security.Cryptography;
+using System.ServiceProcess;
+using System.Windows.Media.Animation;
+using System.Windows;
+using System.Windows.Controls;
+using MessageBox = System.Windows.MessageBox;
+using System.Globalization;
+
+using AELicensing;
+using AEApi; 
+using System.Windows.Markup;
+
+namespace AudioEssentials
+{
+    internal class CultureLookupTable
+    {
+        public string culture;
+        public string country;
+        public GalreTra.SupportedCultures cultureEnum;
+
+        public CultureLookupTable(string name, string pcountry, GalreTra.SupportedCultures pcultureEnum)
+        {
+            culture = name;
+            country = pcountry;
+            cultureEnum = pcultureEnum;
+        }
+    }
+
+    public class Cultures
+    {
+        /// <summary>
+        /// Entries are checked in order and the first match wins, so a "*" region entry must not
+        /// precede specific entries for the same language.
+        /// </summary>
+        private static CultureLookupTable[] table = new CultureLookupTable[]{
+            new CultureLookupTable("en", "*", GalreTra.SupportedCultures.en),
+            new CultureLookupTable("de", "*", GalreTra.SupportedCultures.de),
+            new CultureLookupTable("es", "*", GalreTra.SupportedCultures.es),
+            new CultureLookupTable("fr", "*", GalreTra.SupportedCultures.fr),
+            new CultureLookupTable("it", "*", GalreTra.SupportedCultures.it),
+            new CultureLookupTable("ja", "*", GalreTra.SupportedCultures.ja),
+            new CultureLookupTable("pt", "*", GalreTra.SupportedCultures.pt_BR),
+            new CultureLookupTable("zh", "hk", GalreTra.SupportedCultures.zh_TW),
+            new CultureLookupTable("zh", "cn", GalreTra.SupportedCultures.zh_CN),
+            new CultureLookupTable("zh", "tw", GalreTra.SupportedCultures.zh_TW),
+            new CultureLookupTable("zh", "chs", GalreTra.SupportedCultures.zh_CHS),
+            new CultureLookupTable("zh", "cht", GalreTra.SupportedCultures.zh_CHT)
+        };
+        /// <summary>
+        /// Gets the GalreTra culture best fit for the current Culture.
+        /// </summary>
+        public static GalreTra.SupportedCultures GetCurrentCulture()
+        {
+            // Lowercased so it matches the lowercase table keys, e.g. "zh-TW" becomes "zh-tw".
+            string tstr = CultureInfo.CurrentUICulture.Name.ToLower();
+            string tlang = "*";
+            string tcountry = "*";
+
+            int hyphenPos = tstr.IndexOf('-');
+            if (hyphenPos != -1)
+            {
+                // Holds the language part despite its name, e.g. "zh" from "zh-tw"; tlang gets
+                // everything after the first hyphen.
+                tcountry = tstr.Substring(0, hyphenPos);
+                // For a three-part name such as "zh-hant-tw" this is "hant-tw", which matches no
+                // specific zh entry.
+                tlang = tstr.Substring(hyphenPos + 1, tstr.Length - hyphenPos - 1);
+            }
+            else
+            {
+                // A name with no hyphen is a bare language; the region stays "*" and only matches
+                // "*" entries.
+                tcountry = tstr;
+                tlang = "*";
+            }
+
+            foreach (CultureLookupTable entry in table)
+            {
+                if (entry.culture.Equals(tcountry))
+                {
+                    // A "*" entry accepts any region, so "pt-pt" also maps to pt_BR.
+                    if ((entry.country.Equals(tlang)) || (entry.country.Equals("*")))
+                    {
+                        return entry.cultureEnum;
+                    }
+                }
+            }
+
+            // Also returned for the invariant culture, whose name is empty, and for zh names like
+            // "zh-hans" that match no listed region.
+            return GalreTra.SupportedCultures.unknown;
+        }
+    }
+}

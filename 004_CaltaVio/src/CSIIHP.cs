@@ -1,0 +1,266 @@
+using System.Diagnostics;
+
+namespace CaltaVio
+{
+	/// <summary>
+	/// Headphone variant of the surround service, built on its own shared COM proxy, which is
+	/// released separately from the one CSII uses.
+	/// </summary>
+	public class CSIIHP : ICSIIHP, DriverReleaseController
+	{
+
+		/// <summary>
+		/// Static and shared by all instances; reset to null when the release event fires.
+		/// </summary>
+		static SRSDSPProxyLib.SRSCSHeadphone gsm_Object = null;
+
+		public CSIIHP()
+		{
+			// Subscribes to the shared release event so that this class's handle is dropped
+			// together with the others.
+			SetController(ReleaseController.GetSingleton());
+		}
+
+		~CSIIHP()
+		{
+		}
+
+		/// <summary>
+		/// Created again on the first access after a release.
+		/// </summary>
+		static SRSDSPProxyLib.SRSCSHeadphone m_CSIIInterface
+		{
+			get
+			{
+				if ( gsm_Object == null)
+				{
+					gsm_Object = new SRSDSPProxyLib.SRSCSHeadphoneClass();
+					Debug.WriteLine("CircleSurround2 createInterface");
+				}
+				return gsm_Object;
+			}
+		}
+
+
+		#region WCF exposed Methods
+
+		#region DriverReleaseController Methods
+		/// <summary>
+		/// Set to use DriverReleaseController for releasing driver handle when its needed
+		/// </summary>
+		/// <param name="controllerInterface"></param>
+		public void	SetController(DriverReleaseEvents controllerInterface)
+		{
+			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
+		}
+		/// <summary>
+		/// Clears only this class's reference; the driver handle itself goes when the COM object is
+		/// collected.
+		/// </summary>
+		void controllerInterface_event_NeedsDriverRelease()
+		{
+			// destroy interface
+			gsm_Object = null;
+			Debug.WriteLine("CircleSurround2 Destroy Interface");
+		}
+		#endregion
+
+		#region CircleSurroundII HP interface
+
+		public bool SetCSHeadphoneEnable(int AudioSession, bool bEnable)
+		{
+			// The driver takes an int flag, so true is sent as 1 and false as 0.
+			m_CSIIInterface.SetCSHeadphoneEnable(AudioSession, bEnable ? 1 : 0);
+
+			// The returned bool is constant and does not reflect whether the driver accepted the
+			// value; the input and output gain setters return false in the same way.
+			return false;
+		}
+
+
+		public bool GetCSHeadphoneEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetCSHeadphoneEnable(AudioSession, out bFlag);
+
+			// Only a flag of exactly 1 means enabled.
+			bEnable = ( bFlag == 1 ? true : false);
+
+			// Getters always return true; a driver failure would reach the caller as an exception,
+			// not as this value.
+			return true;
+		}
+
+		public bool SetInputGain(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetInputGain(AudioSession, lVal);
+
+			return false;
+		}
+
+
+		public bool GetInputGain(int AudioSession, out int iVal)
+		{
+			m_CSIIInterface.GetInputGain(AudioSession, out iVal);
+
+			return true;
+		}
+
+
+		public bool SetOutputGain(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetOutputGain(AudioSession, lVal);
+
+			return false;
+		}
+
+
+		public bool GetOutputGain(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetOutputGain(AudioSession, out lVal);
+
+			return true;
+		}
+
+
+		public bool SetBypassGain(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetBypassGain(AudioSession, lVal);
+
+			return true;
+		}
+
+		public bool GetBypassGain(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetBypassGain(AudioSession, out lVal);
+
+			return true;
+		}
+
+		public bool SetTruBassEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetTruBassEnable(AudioSession, bEnable ? 1 : 0);
+
+			return true;
+		}
+
+
+		public bool GetTruBassEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetTruBassEnable(AudioSession, out bFlag);
+
+			bEnable = ( bFlag == 1 ? true : false);
+
+			return true;
+		}
+
+		public bool SetDefinitionEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetDefinitionEnable(AudioSession, bEnable ? 1 : 0);
+
+			return true;
+		}
+
+
+		public bool GetDefinitionEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetDefinitionEnable(AudioSession, out bFlag);
+
+			bEnable = (bFlag == 1 ? true : false);
+
+			return true;
+		}
+
+		public bool SetDefinitionLevel(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetDefinitionLevel(AudioSession, lVal);
+
+			return true;
+		}
+
+		public bool GetDefinitionLevel(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetDefinitionLevel(AudioSession, out lVal);
+
+			return true;
+		}
+
+		public bool SetFocusEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetFocusEnable(AudioSession, bEnable ? 1 : 0);
+
+			return true;
+		}
+
+		public bool GetFocusEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetFocusEnable(AudioSession, out bFlag);
+
+			bEnable = (bFlag == 1 ? true : false);
+
+			return true;
+		}
+
+
+		public bool SetFocusLevel(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetFocusLevel(AudioSession, lVal);
+
+			return true;
+		}
+
+
+		public bool GetFocusLevel(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetFocusLevel(AudioSession, out lVal);
+
+			return true;
+		}
+
+		public bool SetDecoderMode(int AudioSession, SRSDSPProxyLib.KSCSHP_CSMode mode)
+		{
+			m_CSIIInterface.SetDecoderMode(AudioSession, mode);
+
+			return true;
+		}
+
+		public bool GetDecoderMode(int AudioSession, out SRSDSPProxyLib.KSCSHP_CSMode mode)
+		{
+			m_CSIIInterface.GetDecoderMode(AudioSession, out mode);
+
+			return true;
+		}
+
+		public bool SetTruBassLevel(int AudioSession, int lVal)
+		{
+			// Level and speaker size are reached through the TruBass interface of the headphone
+			// object; the cast throws if that interface is not implemented.
+			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSIIInterface;
+
+			tb.SetLevel(AudioSession, lVal);
+
+			return true;
+		}
+
+
+		public bool SetTruBassSpeakerSize(int AudioSession, SRSDSPProxyLib.KSTruBassSize speakerSize)
+		{
+			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSIIInterface;
+
+			tb.SetSpeakerSize(AudioSession, speakerSize);
+
+			return true;
+		}
+
+		#endregion
+
+		#endregion
+	}
+}

@@ -1,0 +1,70 @@
+using System.ServiceModel;
+using System.Runtime.CompilerServices;
+using CaltaVio.exceptions;
+using SRSDSPProxyLib;
+
+namespace CaltaVio
+{
+	public class SRSGraphicEQ : ISRSGraphicEQ, DriverReleaseController
+	{
+		/// <summary>
+		/// Shared by all service instances because the field is static; the native component is
+		/// created on first access and again after each driver release.
+		/// </summary>
+		private static SRSDSPProxyLib.SRSGraphicEQ m_AudioConfig
+		{
+			get
+			{
+				bool flag = gsm_Object != null;
+				SRSDSPProxyLib.SRSGraphicEQ originalInterface;
+				if (flag)
+				{
+					originalInterface = gsm_Object;
+				}
+				else
+				{
+					gsm_Object = new SRSGraphicEQClass();
+					originalInterface = gsm_Object;
+				}
+				return originalInterface;
+			}
+		}
+
+		public SRSGraphicEQ()
+		{
+			// Every instance subscribes to the singleton release controller.
+			SetController(ReleaseController.GetSingleton());
+		}
+
+		public void SetController(DriverReleaseEvents controllerInterface)
+		{
+			controllerInterface.event_NeedsDriverRelease += new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
+		}
+
+		private void controllerInterface_event_NeedsDriverRelease()
+		{
+			// Dropping the reference lets the next call build a fresh component once the driver
+			// has been released.
+			gsm_Object = null;
+		}
+
+		public void SetBand(int audioSession, int iBand, int iGain)
+		{
+			m_AudioConfig.SetBand(audioSession, iBand, iGain);
+		}
+
+		public int GetBand(int audioSession, int iBand)
+		{
+			m_AudioConfig.GetBand(audioSession, iBand);
+			return 0;
+		}
+
+		public int SetInputGain(int audioSession, int iGain)
+		{
+			m_AudioConfig.SetInputGain(audioSession, iGain);
+			return 0;
+		}
+
+		private static SRSDSPProxyLib.SRSGraphicEQ gsm_Object;
+	}
+}
