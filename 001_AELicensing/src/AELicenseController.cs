@@ -33,7 +33,7 @@ namespace AELicensing
         /// <summary>
         /// Handlers are subscribed before m_view.Init, so anything Init raises is already routed.
         /// </summary>
-        public AELicSummaryController(Window parentWindow, int truVolumeUI)
+        public AELicSummaryController(Window parentWindow, int truVolumeUI = 0)
         {
             ParentWindow = parentWindow;
             m_view = new AELicSummary(truVolumeUI);
@@ -176,8 +176,8 @@ namespace AELicensing
              bool bIsManualActivation = false;
              RegistryKey hkey_curr_user = Registry.CurrentUser;
              RegistryKey hkey_softwarekey = hkey_curr_user.OpenSubKey("Software", true);
-             RegistryKey hkey_sub = hkey_softwarekey.OpenSubKey("SRS Labs", true);
-             RegistryKey hkey_subsub = hkey_sub.OpenSubKey("SRS Audio Essentials", true);
+             RegistryKey hkey_sub = (hkey_softwarekey != null) ? hkey_softwarekey.OpenSubKey("SRS Labs", true) : null;
+             RegistryKey hkey_subsub = (hkey_sub != null) ? hkey_sub.OpenSubKey("SRS Audio Essentials", true) : null;
              if (hkey_subsub != null)
              {
                  object regValue = hkey_subsub.GetValue("ManualActivation", 0);

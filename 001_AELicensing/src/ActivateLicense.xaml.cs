@@ -11,6 +11,7 @@ namespace AELicensing
         public event DActivationView.ViewClickEvent event_StartActivation;
         public event DActivationView.AuthorizedClose event_Close;
         private bool sClosed;
+        private int m_TruVolumeUI;
 
         public ActivateLicense()
         {
@@ -19,6 +20,14 @@ namespace AELicensing
             this.Closing += new CancelEventHandler(ActivateLicense_Closing);
             
 
+        }
+
+        /// <summary>
+        /// truVolumeUI picks the banner of the success window shown after an activation.
+        /// </summary>
+        public ActivateLicense(int truVolumeUI) : this()
+        {
+            m_TruVolumeUI = truVolumeUI;
         }
        
         public IActivationWindow  ParentWindow
@@ -58,6 +67,9 @@ namespace AELicensing
                     this.event_Close(this, status);
                 }
                 this.Close();
+                ActivateSuccess success = new ActivateSuccess(m_TruVolumeUI);
+                success.Owner = this.Owner;
+                success.ShowDialog();
             }
             else if (status == SRSDSPProxyLib.AP_Status.eAS_Invalid)
             {

@@ -18,7 +18,7 @@ namespace AELicensing
 
         #region Constructor
 
-        public ActivationController(Window parentWindow, int truVolumeUI)
+        public ActivationController(Window parentWindow, int truVolumeUI = 0)
         {
             m_model = new ActivationModel();
             m_view = new ActivateLicense(truVolumeUI);

@@ -1,5 +1,4 @@
 using System;
-using DSPACTLib;
 using System.Windows;
 using SRSDSPProxyLib;
 

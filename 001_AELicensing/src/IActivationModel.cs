@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Markup;
-using Interop.SRSDSPProxyLib;
+using SRSDSPProxyLib;
 
 
 namespace AELicensing

@@ -1,4 +1,4 @@
-using Interop.SRSDSPProxyLib;
+using SRSDSPProxyLib;
 using AEUsage;
 
 namespace AELicensing

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Windows;
 using Microsoft.Win32;
 using SRSDSPProxyLib;
-using AEUsageLib;
+using AEUsage;
 
 namespace AELicensing
 {

@@ -2,8 +2,6 @@ using System;
 using System.Web;
 using System.Windows.Controls;
 using SRSDSPProxyLib;
-using DSPACTLib;
-using SRSAppSupport;
 using System.Windows;
 
 namespace AELicensing

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media;
 using System.Windows.Forms;
 
 using SRSDSPProxyLib;
@@ -76,9 +77,35 @@ namespace AELicensing
             wElement.Visibility = bShow ? Visibility.Visible : Visibility.Collapsed;
         }
 
+        /// <summary>
+        /// Marks (bShow) or unmarks the step in the wizard's header.
+        /// </summary>
         public void ShowManualActivationState(ManualActivationState state, bool bShow)
         {  
+            Canvas wStep = null;
 
+            switch (state)
+            {
+                case ManualActivationState.eStart:
+                    wStep = this.start_Canvas;
+                    break;
+                case ManualActivationState.eGenRequestCode:
+                    wStep = this.genRequest_Canvas;
+                    break;
+                case ManualActivationState.eReqAuth:
+                    wStep = this.reqAuth_Canvas;
+                    break;
+                case ManualActivationState.eEnterResponse:
+                    wStep = this.enterResponse_Canvas;
+                    break;
+                case ManualActivationState.eDone:
+                    wStep = this.doneProg_Canvas;
+                    break;
+                default:
+                    return;
+            }
+
+            wStep.Background = bShow ? SystemColors.HighlightBrush : Brushes.Transparent;
         }
 
         /// <summary>

@@ -15,6 +15,15 @@ namespace Activation
             private SRSDSPProxyLib.ISRS_AntiPiracyEx ap;
 
             protected int m_LicenseToken;
+
+            /// <summary>
+            /// The token the last Activate or ManualActivation returned (0 when refused).
+            /// </summary>
+            public int LicenseToken
+            {
+                get { return m_LicenseToken; }
+            }
+
             private static Activation instance = null;
 
             public static Activation Instance
@@ -117,7 +126,7 @@ namespace Activation
                  ap = new SRS_AntiPiracyClass();
              }
 
-             ap.GenerateManualRequest( out bstrManualShortFormCode, 1);
+             ap.GenerateManualRequest( out bstrManualShortFormCode, (int)MANUAL_ACTIVATION_TYPE.MANUAL_VIA_EMAIL);
 			
             return bstrManualShortFormCode;
         }
@@ -133,8 +142,8 @@ namespace Activation
 
             RegistryKey hkey_curr_user = Registry.CurrentUser;
             RegistryKey hkey_softwarekey = hkey_curr_user.OpenSubKey("Software", true);
-            RegistryKey hkey_sub = hkey_softwarekey.OpenSubKey("SRS Labs", true);
-            RegistryKey hkey_subsub = hkey_sub.OpenSubKey("SRS Audio Essentials", true);
+            RegistryKey hkey_sub = (hkey_softwarekey != null) ? hkey_softwarekey.OpenSubKey("SRS Labs", true) : null;
+            RegistryKey hkey_subsub = (hkey_sub != null) ? hkey_sub.OpenSubKey("SRS Audio Essentials", true) : null;
             if (hkey_subsub != null)
             {
                 object regValue = hkey_subsub.GetValue("ManualActivation", 0);
