@@ -1,277 +1,349 @@
-using System;
+using System.Diagnostics;
 
 namespace CaltaVio
 {
-    /// <summary>
-    /// Exposes the circle-surround decoder settings over the service. Errors from the COM object
-    /// come back as exceptions, since nothing is returned.
-    /// </summary>
-    public class CSII : ICSII, DriverReleaseController
-    {
-        #region private members
-        private static SRSDSPProxyLib.SRSCircleSurround gsm_Object = null;
-        #endregion private members
+	/// <summary>
+	/// Each instance forwards WCF calls to one COM proxy shared by every instance of this class,
+	/// created on first use and dropped when the driver must be released.
+	/// </summary>
+	public class CSII : ICSII, DriverReleaseController
+	{
 
-        #region construction
-        public CSII()
-        {
-            SetController(ReleaseController.GetSingleton());
-        }
-        #endregion construction
+		/// <summary>
+		/// Static, so all service instances share one driver handle; null means no handle is held
+		/// and the next access creates a new one.
+		/// </summary>
+		static SRSDSPProxyLib.SRSCircleSurround gsm_Object = null;
 
-        #region private members
-        /// <summary>
-        /// Shared static COM object, created on first use and dropped when the release controller
-        /// fires.
-        /// </summary>
-        private static SRSDSPProxyLib.SRSCircleSurround sm_CSIIInterface
-        {
-            get
-            {
-                if (gsm_Object != null)
-                    return gsm_Object;
+		public CSII()
+		{
+			// Every construction subscribes again to the singleton's release event, so each
+			// instance adds one more handler; clearing the static twice is harmless.
+			SetController(ReleaseController.GetSingleton());
+		}
 
-                gsm_Object = new SRSDSPProxyLib.SRSCircleSurroundClass();
-                return gsm_Object;
-            }
-        }
-        #endregion private members
+		/// <summary>
+		/// Lazily creates the COM object, so any call after a release reopens the driver handle on
+		/// demand.
+		/// </summary>
+		static SRSDSPProxyLib.SRSCircleSurround m_CSIIInterface
+		{
+			get
+			{
+				if ( gsm_Object == null)
+				{
+					gsm_Object = new SRSDSPProxyLib.SRSCircleSurroundClass();
+					Debug.WriteLine("CSII createInterface");
+				}
+				return gsm_Object;
+			}
+		}
 
-        #region CircleSurroundCS2 Members
+		#region WCF exposed Methods
 
-        /// <summary>
-        /// Each instance adds a handler to the singleton and never removes it.
-        /// </summary>
-        public void SetController(DriverReleaseEvents controllerInterface)
-        {
-            controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
-        }
+		#region DriverReleaseController Methods
+		/// <summary>
+		/// Set to use DriverReleaseController for releasing driver handle when its needed
+		/// </summary>
+		/// <param name="controllerInterface"></param>
+		public void	SetController(DriverReleaseEvents controllerInterface)
+		{
+			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
+		}
+		/// <summary>
+		/// Only drops the reference; the COM object is released when the runtime collects it, not
+		/// at this point.
+		/// </summary>
+		void controllerInterface_event_NeedsDriverRelease()
+		{
+			// destroy interface
+			gsm_Object = null;
+			Debug.WriteLine("CSII Destroy Interface");
+		}
+		#endregion
 
-        void controllerInterface_event_NeedsDriverRelease()
-        {
-            gsm_Object = null;
-        }
 
-        public void SetDecoderEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetDecoderEnable(AudioSession, bEnable ? 1 : 0);
-        }
+		#region ICSII Methods
 
-        public void GetDecoderEnable(Int32 AudioSession, out bool bEnable)
-        {
-            int nEnable = 0;
-            sm_CSIIInterface.GetDecoderEnable(AudioSession, out nEnable);
-            // Only the value 1 maps to true; any other value, including other non-zero values,
-            // reads as false.
-            bEnable = nEnable == 1 ? true : false;
-        }
+		public void SetDecoderEnable(int AudioSession, bool bEnable)
+		{
+			// The driver takes 1 or 0 rather than a bool, so true maps to 1 and false to 0.
+			m_CSIIInterface.SetDecoderEnable( AudioSession, bEnable ? 1 : 0);
+		}
 
-        public void SetDecoderBypass(Int32 AudioSession, bool bEnableBypass)
-        {
-            sm_CSIIInterface.SetDecoderBypass(AudioSession, bEnableBypass ? 1 : 0);
-        }
+		public void GetDecoderEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
 
-        public void GetDecoderBypass(Int32 AudioSession, out bool bEnabledBypass )
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetDecoderEnable(AudioSession, out nEnable);
-            bEnabledBypass = nEnable == 1 ? true : false;
-        }
+			m_CSIIInterface.GetDecoderEnable(AudioSession, out bFlag);
 
-        public void SetDialogClarityEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetDialogClarityEnable(AudioSession, bEnable ? 1 : 0);
-        }
+			// Only exactly 1 reads as enabled; any other value the driver returns, including other
+			// nonzero values, reads as disabled.
+			bEnable = ( bFlag == 1 ? true : false);
+		}
 
-        public void GetDialogClarityEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetDialogClarityEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+		public void SetDecoderBypass(int AudioSession, bool bEvoid)
+		{
+			m_CSIIInterface.SetDecoderBypass( AudioSession, bEvoid ? 1 : 0);
+		}
 
-        public void SetDialogClarityLevel(Int32 AudioSession, Int32 lVal)
-        {
-            sm_CSIIInterface.SetDialogClarityLevel(AudioSession, lVal);
-        }
+		public void GetDecoderBypass(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
 
-        public void GetDialogClarityLevel(Int32 AudioSession, out Int32 lVal)
-        {
-            sm_CSIIInterface.GetDialogClarityLevel(AudioSession, out lVal);
-        }
+			m_CSIIInterface.GetDecoderBypass(AudioSession, out bFlag);
 
-        public void SetTruBassEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetTruBassEnable(AudioSession, bEnable ? 1 : 0);
-        }
 
-        public void GetTruBassEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetTruBassEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+			// Same rule as the other getters: only a flag of 1 maps to true.
+			bEnable = ( bFlag == 1 ? true : false);
 
-        public void SetTruBassLevel(Int32 AudioSession, Int32 lVal)
-        {
-            // The cast performs a COM QueryInterface and throws InvalidCastException if the object
-            // lacks ISRSTruBass.
-            SRSDSPProxyLib.ISRSTruBass Temp = (SRSDSPProxyLib.ISRSTruBass)sm_CSIIInterface;
-            Temp.SetLevel(AudioSession,lVal);
-        }
+		}
 
-        public void SetTruBassSpeakerSize(Int32 AudioSession, SRSDSPProxyLib.KSTruBassSize speakerSize)
-        {
-            SRSDSPProxyLib.ISRSTruBass Temp = (SRSDSPProxyLib.ISRSTruBass)sm_CSIIInterface;
-            Temp.SetSpeakerSize(AudioSession, speakerSize);
-        }
+		public void SetDialogClarityEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetDialogClarityEnable(AudioSession, bEnable ? 1 : 0);
+		}
 
-        public void SetRearTruBassEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetRearTruBassEnable(AudioSession, bEnable ? 1 : 0);
-        }
+		public void GetDialogClarityEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
 
-        public void GetRearTruBassEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetRearTruBassEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+			m_CSIIInterface.GetDialogClarityEnable(AudioSession, out bFlag);
 
-        public void SetRearTruBassLevel(Int32 AudioSession, Int32 lVal)
-        {
-            sm_CSIIInterface.SetRearTruBassLevel(AudioSession, lVal);
-        }
+			bEnable = ( bFlag==1 ? true : false);
+		}
 
-        public void GetRearTruBassLevel(Int32 AudioSession, out Int32 lVal)
-        {
-            sm_CSIIInterface.GetRearTruBassLevel(AudioSession, out lVal);
-        }
+		public void SetDialogClarityLevel(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetDialogClarityLevel(AudioSession, lVal);
+		}
 
-        public void SetInputGain(Int32 AudioSession, Int32 lVal)
-        {
-            sm_CSIIInterface.SetInputGain(AudioSession, lVal);
-        }
+		public void GetDialogClarityLevel(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetDialogClarityLevel(AudioSession, out lVal);
+		}
 
-        public void GetInputGain(Int32 AudioSession, out Int32 lVal)
-        {
-            sm_CSIIInterface.GetInputGain(AudioSession, out lVal);
-        }
 
-        public void SetOutputGain(Int32 AudioSession, Int32 lVal)
-        {
-            sm_CSIIInterface.SetOutputGain(AudioSession, lVal);
-        }
+		public void SetTruBassEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetTruBassEnable(AudioSession, bEnable ? 1 : 0);
+		}
 
-        public void GetOutputGain(Int32 AudioSession, out Int32 lVal)
-        {
-            sm_CSIIInterface.GetOutputGain(AudioSession, out lVal);
-        }
 
-        public void SetFocusFrontEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetFocusFrontEnable(AudioSession, bEnable ? 1 : 0);
-        }
+		public void GetTruBassEnable(int AudioSession, out bool bEnable)
+		{ 
+			int bFlag = 0;
 
-        public void GetFocusFrontEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetFocusFrontEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+			m_CSIIInterface.GetTruBassEnable(AudioSession, out bFlag);
 
-        public void SetFocusFrontLevel(Int32 AudioSession, Int32 lVal)
-        {
-            sm_CSIIInterface.SetFocusFrontLevel(AudioSession, lVal);
-        }
+			bEnable = ( bFlag==1 ? true : false);
 
-        public void GetFocusFrontLevel(Int32 AudioSession, out Int32 lVal)
-        {
-            sm_CSIIInterface.GetFocusFrontLevel(AudioSession, out lVal);
-        }
+		}
 
-        public void SetFocusRearEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetFocusRearEnable(AudioSession, bEnable ? 1 : 0);
-        }
+		public void SetTruBassLevel(int AudioSession, int lVal)
+		{
+			// The level setter is reached through the TruBass interface of the same COM object, so
+			// the cast relies on the object implementing it; if it does not, the cast throws
+			// InvalidCastException.
+			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSIIInterface;
 
-        public void GetFocusRearEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetFocusRearEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+			tb.SetLevel(AudioSession, lVal);
+		}
 
-        public void SetFocusRearLevel(Int32 AudioSession, Int32 lVal)
-        {
-            sm_CSIIInterface.SetFocusRearLevel(AudioSession, lVal);
-        }
+		public void SetTruBassSpeakerSize(int AudioSession, SRSDSPProxyLib.KSTruBassSize speakerSize)
+		{
+			// Same cast as for the level; speaker size lives on the TruBass interface, not on the
+			// main CSII interface.
+			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSIIInterface;
 
-        public void GetFocusRearLevel(Int32 AudioSession, out Int32 lVal)
-        {
-            sm_CSIIInterface.GetFocusRearLevel(AudioSession, out lVal);
-        }
+			tb.SetSpeakerSize(AudioSession, speakerSize);
+		}
 
-        public void SetFantomCenterEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetFantomCenterEnable(AudioSession, bEnable ? 1 : 0);
-        }
 
-        public void GetFantomCenterEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetFantomCenterEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+		/// <summary>
+		/// This method enables/disables rear speaker TruBass
+		/// </summary>
+		/// <param name="AudioSession"></param>
+		/// <param name="bEnable"></param>
+		public void SetRearTruBassEnable(int AudioSession, bool bEnable)
+		{
+			// Rear TruBass uses the CSII interface directly, unlike the front level and size,
+			// which go through the TruBass interface.
+			m_CSIIInterface.SetRearTruBassEnable(AudioSession, bEnable ? 1 : 0);
+		}
 
-        public void SetRearCenterEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetRearCenterEnable(AudioSession, bEnable ? 1 : 0);
-        }
+		/// <summary>
+		/// This method gets the rear speaker TruBass enable/disable state
+		/// </summary>
+		/// <param name="AudioSession"></param>
+		/// <param name="bEnable"></param>
+		public void GetRearTruBassEnable(int AudioSession, out bool bEnable)
+		{ 
+			int bFlag = 0;
 
-        public void GetRearCenterEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetRearCenterEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+			m_CSIIInterface.GetRearTruBassEnable(AudioSession, out bFlag);
 
-        public void SetFullBandwidthCenterEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetFullBandwidthCenterEnable(AudioSession, bEnable ? 1 : 0);
-        }
+			bEnable = ( bFlag==1 ? true : false);
+		}
 
-        public void GetFullBandwidthCenterEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetFullBandwidthCenterEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
 
-        public void SetFullBandwidthRearCenterEnable(Int32 AudioSession, bool bEnable)
-        {
-            sm_CSIIInterface.SetFullBandwidthRearCenterEnable(AudioSession, bEnable ? 1 : 0);
-        }
+		public void SetRearTruBassLevel(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetRearTruBassLevel(AudioSession, lVal);
+		}
 
-        public void GetFullBandwidthRearCenterEnable(Int32 AudioSession, out bool bEnable)
-        {
-            Int32 nEnable = 0;
-            sm_CSIIInterface.GetFullBandwidthRearCenterEnable(AudioSession, out nEnable);
-            bEnable = nEnable == 1 ? true : false;
-        }
+		public void GetRearTruBassLevel(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetRearTruBassLevel(AudioSession, out lVal);
+		}
 
-        /// <summary>
-        /// The mode is passed straight to the driver without any range check.
-        /// </summary>
-        public void SetDecoderMode(Int32 AudioSession, SRSDSPProxyLib.KCircleSurroundIIDecoder_Mode mode)
-        {
-            sm_CSIIInterface.SetDecoderMode(AudioSession, mode);
-        }
+		public void SetInputGain(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetInputGain(AudioSession, lVal);
+		}
 
-        public void GetDecoderMode(Int32 AudioSession, out SRSDSPProxyLib.KCircleSurroundIIDecoder_Mode mode)
-        {
-            sm_CSIIInterface.GetDecoderMode(AudioSession, out mode);
-        }
-        #endregion
-    }
+		public void GetInputGain(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetInputGain(AudioSession, out lVal);
+		}
+
+		public void SetOutputGain(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetOutputGain(AudioSession, lVal);
+		}
+
+		public void GetOutputGain(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetOutputGain(AudioSession, out lVal);
+		}
+
+		public void SetFocusFrontEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetFocusFrontEnable(AudioSession, bEnable ? 1 : 0);
+		}
+
+		public void GetFocusFrontEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetFocusFrontEnable(AudioSession, out bFlag);
+
+			bEnable = ( bFlag==1 ? true : false);
+		}
+
+		public void SetFocusFrontLevel(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetFocusFrontLevel(AudioSession, lVal);
+		}
+
+		public void GetFocusFrontLevel(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetFocusFrontLevel(AudioSession, out lVal);
+		}
+
+		public void SetFocusRearEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetFocusRearEnable(AudioSession, bEnable ? 1 : 0);
+		}
+
+		public void GetFocusRearEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetFocusRearEnable(AudioSession, out bFlag);
+
+			bEnable = ( bFlag==1 ? true : false);
+		}
+
+		public void SetFocusRearLevel(int AudioSession, int lVal)
+		{
+			m_CSIIInterface.SetFocusRearLevel(AudioSession, lVal);
+		}
+
+		public void GetFocusRearLevel(int AudioSession, out int lVal)
+		{
+			m_CSIIInterface.GetFocusRearLevel(AudioSession, out lVal);
+		}
+
+		public void SetFantomCenterEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetFantomCenterEnable(AudioSession, bEnable ? 1 : 0);
+		}
+
+		public void GetFantomCenterEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetFantomCenterEnable(AudioSession, out bFlag);
+
+			bEnable = ( bFlag==1 ? true : false);
+		}
+
+		public void SetRearCenterEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetRearCenterEnable(AudioSession, bEnable ? 1 : 0);
+		}
+
+		public void GetRearCenterEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetRearCenterEnable(AudioSession, out bFlag);
+
+			bEnable = ( bFlag==1 ? true : false);
+		}
+
+		public void SetFullBandwidthCenterEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetFullBandwidthCenterEnable(AudioSession, bEnable ? 1 : 0);
+		}
+
+		public void GetFullBandwidthCenterEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetFullBandwidthCenterEnable(AudioSession, out bFlag);
+
+			bEnable = ( bFlag==1 ? true : false);
+		}
+
+		public void SetFullBandwidthRearCenterEnable(int AudioSession, bool bEnable)
+		{
+			m_CSIIInterface.SetFullBandwidthRearCenterEnable(AudioSession, bEnable ? 1 : 0);
+		}
+
+		public void GetFullBandwidthRearCenterEnable(int AudioSession, out bool bEnable)
+		{
+			int bFlag = 0;
+
+			m_CSIIInterface.GetFullBandwidthRearCenterEnable(AudioSession, out bFlag);
+
+			bEnable = ( bFlag==1 ? true : false);
+
+		}
+
+		
+		/// <summary>
+		/// Set the CircleSurround Decoder Mode
+		/// </summary>
+		/// <param name="AudioSession"></param>
+		/// <param name="mode"></param>
+		public void SetDecoderMode(int AudioSession, SRSDSPProxyLib.KCircleSurroundIIDecoder_Mode mode)
+		{
+			m_CSIIInterface.SetDecoderMode(AudioSession, mode);
+		}
+
+		public void GetDecoderMode(int AudioSession, out SRSDSPProxyLib.KCircleSurroundIIDecoder_Mode mode)
+		{
+			m_CSIIInterface.GetDecoderMode(AudioSession, out mode);
+
+		}
+
+		#endregion
+
+
+
+		#endregion
+
+	}
 }

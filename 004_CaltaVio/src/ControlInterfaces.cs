@@ -695,7 +695,7 @@ namespace CaltaVio
 		void GetPeakMeter(out int[] meterLevel);
 
 		/// <summary>
-		/// True when the driver reports zero or less.
+		/// True when the driver reports a positive value.
 		/// </summary>
 		[OperationContract]
 		void GetIsAudioIdle(out bool bIsIdle);

@@ -124,7 +124,7 @@ namespace CaltaVio {
         /// of sharing sm_AntiPiracy. A driver-release event does not clear these.
         /// </summary>
         private static ISRS_AntiPiracyEx _timerThreadAntiPiracy = null;
-        private static SRSGlobal       _timerThreadGlobal = null;
+        private static SRSDSPProxyLib.SRSGlobal _timerThreadGlobal = null;
 
         /// <summary>
         /// Last bypass state sent to the driver, so SetBypass is called only when the state
@@ -157,13 +157,13 @@ namespace CaltaVio {
             {
                 if (bBypassed == false)
                 {
-                    _timerThreadGlobal.SetBypass(0, SRSBypass.aXTBYPASS_YES);
+                    _timerThreadGlobal.SetBypass(0, SRSBypass.SRSBypass_Enabled);
                     bBypassed = true;
                 }
             }
             else if (bBypassed == true)
             {
-                _timerThreadGlobal.SetBypass(0, SRSBypass.aXTBYPASS_NO);
+                _timerThreadGlobal.SetBypass(0, SRSBypass.SRSBypass_Disabled);
                 bBypassed = false;
             }
         }
@@ -226,7 +226,7 @@ namespace CaltaVio {
         {
             TrialDaysRemaining = 0;
             AudioSessionToken = 0;
-            AP_Status rval = AP_Status.AuthFail;
+            AP_Status rval = AP_Status.kAPS_Unauthorized;
 
             Type comType = typeof(HDALDriver);
             Guid g = comType.GUID;
@@ -238,13 +238,13 @@ namespace CaltaVio {
             catch (Exception)
             {
 
-                // Any exception from Init is reported as Restrict, so callers cannot tell a COM
-                // failure apart from access being held by another process.
-                return AP_Status.Restrict;   // audio lab access restricted (other process running)
+                // Any exception from Init is reported as kAPS_MultipleInstances, so callers cannot
+                // tell a COM failure apart from access being held by another process.
+                return AP_Status.kAPS_MultipleInstances;   // audio lab access restricted (other process running)
             }
 
             uint TDR = 0;
-            if (rval == AP_Status.Trial)
+            if (rval == AP_Status.kAPS_Trial)
             {
                 sm_AntiPiracy.TrialDaysRemain(out TDR);
                 // The unsigned count is cast to int, so a count above int.MaxValue would turn

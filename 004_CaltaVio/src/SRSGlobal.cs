@@ -183,14 +183,14 @@ namespace CaltaVio
 		{
 			int idle = 0;
 			m_AudioConfig.GetAudioIsIdle(ref idle) ;
-			// Any positive value means audio is active; zero or negative reads as idle.
+			// Any positive value means audio is idle; zero or negative reads as active.
 			if ( idle > 0)
 			{
-				bIsIdle = false;
+				bIsIdle = true;
 			}
 			else
 			{
-				bIsIdle = true;
+				bIsIdle = false;
 			}
 		}
 

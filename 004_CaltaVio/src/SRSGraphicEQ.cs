@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Runtime.CompilerServices;
-using CaltaVio.exceptions;
 using SRSDSPProxyLib;
 
 namespace CaltaVio
@@ -55,8 +54,7 @@ namespace CaltaVio
 
 		public int GetBand(int audioSession, int iBand)
 		{
-			m_AudioConfig.GetBand(audioSession, iBand);
-			return 0;
+			return m_AudioConfig.GetBand(audioSession, iBand);
 		}
 
 		public int SetInputGain(int audioSession, int iGain)

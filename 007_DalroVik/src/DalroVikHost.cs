@@ -60,10 +60,10 @@ namespace DalroVik
             csiiHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.CSII));
             cshpHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.CSIIHP));
             wowhdHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.WOWHD));
-            norrelixGlobalHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.NORRELIXGlobal));
-            norrelixGlobal2Host = new System.ServiceModel.ServiceHost(typeof(CaltaVio.NORRELIXGlobal2));
+            norrelixGlobalHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.SRSGlobal));
+            norrelixGlobal2Host = new System.ServiceModel.ServiceHost(typeof(CaltaVio.SRSGlobal2));
             truVolumeHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.TruVolume));
-            norrelixGraphicEQHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.NORRELIXGraphicEQ));
+            norrelixGraphicEQHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.SRSGraphicEQ));
             try
             {
                 // Hosts open one at a time in this order. If one throws, the hosts after it stay
