@@ -157,7 +157,7 @@ namespace AudioEssentials.Tests
             driverList.GetCount(out count);
             Assert.True(count >= 2);
             Assert.Equal(count, devices.GetCount());
-            SRSCompatibleDevice second;
+            SRSDSPProxyLib.SRSCompatibleDevice second;
             string name;
             driverList.GetDeviceAt(1, out second);
             second.GetDeviceName(out name);

@@ -1,7 +1,6 @@
 using System;
 using AudioEssentials.Helpers;
 using AudioEssentials.RALMERIAHPWCF;
-using AudioEssentials.Localize;
 
 namespace AudioEssentials
 {

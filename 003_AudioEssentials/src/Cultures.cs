@@ -12,7 +12,6 @@ using MessageBox = System.Windows.MessageBox;
 using System.Globalization;
 
 using AELicensing;
-using AEApi; 
 using System.Windows.Markup;
 
 namespace AudioEssentials

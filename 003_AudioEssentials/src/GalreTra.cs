@@ -1,4 +1,3 @@
-using AEApi; 
 
 namespace AudioEssentials
 {

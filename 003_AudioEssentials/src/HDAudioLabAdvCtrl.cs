@@ -1,7 +1,6 @@
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows;
 using System.ServiceProcess;
-using SRS;
 using System.IO.Pipes;
 using System.Security.Principal;
 
@@ -9,7 +8,6 @@ using System.Windows.Controls;
 
 
 
-using AEApi; 
 
 namespace AudioEssentials
 {

@@ -17,7 +17,6 @@ using AudioEssentials.AudioLabService;
 using System.Timers;
 using System.Windows.Threading;
 using System.Windows.Media.Effects;
-using WPFFMStack;
 using System.Windows.Interop;
 
 using AutoUpdateCheck;

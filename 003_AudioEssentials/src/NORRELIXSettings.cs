@@ -7,7 +7,7 @@ using System.Text;
 
 namespace AudioEssentials
 {
-    public class NORRELIXSettings
+    public class SRSSettings
     {
         // ----------------------------------------------------------------
         #region  private/protected fields 
@@ -24,13 +24,13 @@ namespace AudioEssentials
         /// Protected so that outside code gets instances only through the public constructors or
         /// FromXML.
         /// </summary>
-        protected NORRELIXSettings()
+        protected SRSSettings()
         { 
             m_settingMask = SettingMask.eUnknown;   // default mask value
             Value = 0;
         }
 
-        public NORRELIXSettings(NORRELIXSettings copyFrom)
+        public SRSSettings(SRSSettings copyFrom)
         {
             m_settingMask = copyFrom.m_settingMask;
             Value = copyFrom.Value;
@@ -40,7 +40,7 @@ namespace AudioEssentials
             WasProcessedInConfiguration = false;
         }
 
-        public NORRELIXSettings(SettingMask mask, int lVal)
+        public SRSSettings(SettingMask mask, int lVal)
         {
             m_settingMask = mask;
             Value = lVal;
@@ -49,7 +49,7 @@ namespace AudioEssentials
         }
 
  
-        public NORRELIXSettings(SettingMask mask, NORRELIXTruSurroundWCF.KSTruBassSize speakerSize)
+        public SRSSettings(SettingMask mask, NORRELIXTruSurroundWCF.KSTruBassSize speakerSize)
         {
             m_settingMask = mask;
             // The speaker size is kept as its integer value so it round-trips through the same
@@ -67,7 +67,7 @@ namespace AudioEssentials
             XmlWriter writer = XmlWriter.Create(sb, s);
             writer.WriteStartElement("NORRELIXSettings");
             // Mask and value are written as plain integers rather than enum names, e.g.
-            // (eNORRELIXTruBassLevel, 50) gives <NORRELIXSettings ChangeMask="4" Value="50" />.
+            // (eSRSTruBassLevel, 50) gives <NORRELIXSettings ChangeMask="4" Value="50" />.
             writer.WriteAttributeString("ChangeMask", ((int)m_settingMask).ToString());
             writer.WriteAttributeString("Value", Value.ToString());
             writer.WriteEndElement();
@@ -91,9 +91,9 @@ namespace AudioEssentials
         // --------------------------------------------------------------------------------------
         #region public methods
         // --------------------------------------------------------------------------------------
-        public static NORRELIXSettings FromXML(String XMLData)
+        public static SRSSettings FromXML(String XMLData)
         {
-            NORRELIXSettings toReturn = new NORRELIXSettings();
+            SRSSettings toReturn = new SRSSettings();
             toReturn.ParseXML(XMLData); 
             return toReturn;
         }
@@ -133,22 +133,22 @@ namespace AudioEssentials
             /// TruBassLevel | FocusLevel = 12.
             /// </summary>
             eUnknown = 0,
-            eNORRELIXSpaceLevel= 1,
-            eNORRELIX3DCenterLevel = 2,
-            eNORRELIXTruBassLevel = 4,
-            eNORRELIXFocusLevel = 8,
-            eNORRELIXDefinitionLevel = 16,
-            eNORRELIXLimiterLevel = 32,
-            eNORRELIXMode_Movie = 64,
-            eNORRELIXMode_Music = 128,
-            eNORRELIXMode_Game = 256,
-            eNORRELIXOutputMode_Headphones = 512,
-            eNORRELIXOutputMode_Laptop = 1024,
-            eNORRELIXOutputMode_Speakers = 2048,
-            eNORRELIXTruBassSpeakerSize = 4096,
-            eNORRELIXSpeakerConfig = 8192,
-            eNORRELIXBypass = 16384,
-            eNORRELIXTruVolume = 32768,
+            eSRSSpaceLevel= 1,
+            eSRS3DCenterLevel = 2,
+            eSRSTruBassLevel = 4,
+            eSRSFocusLevel = 8,
+            eSRSDefinitionLevel = 16,
+            eSRSLimiterLevel = 32,
+            eSRSMode_Movie = 64,
+            eSRSMode_Music = 128,
+            eSRSMode_Game = 256,
+            eSRSOutputMode_Headphones = 512,
+            eSRSOutputMode_Laptop = 1024,
+            eSRSOutputMode_Speakers = 2048,
+            eSRSTruBassSpeakerSize = 4096,
+            eSRSSpeakerConfig = 8192,
+            eSRSBypass = 16384,
+            eSRSTruVolume = 32768,
         };
         #endregion
     };

@@ -1,5 +1,5 @@
 using System;
-using AudioEssentials.SRSTruSurroundWCF;
+using AudioEssentials.NORRELIXTruSurroundWCF;
 
 namespace AudioEssentials
 {

@@ -175,10 +175,10 @@ namespace AudioEssentials
             {
                 // Moving through WPF Left and Top first keeps the layout position in step with the
                 // native move further down.
-                if (!(triggerWindowInfo.NORRELIXDisplayLocation).Equals(Rect.Empty))
+                if (!(triggerWindowInfo.SRSDisplayLocation).Equals(Rect.Empty))
                 {
-                    Left = (triggerWindowInfo.NORRELIXDisplayLocation).Left;
-                    Top = triggerWindowInfo.NORRELIXDisplayLocation.Top;
+                    Left = (triggerWindowInfo.SRSDisplayLocation).Left;
+                    Top = triggerWindowInfo.SRSDisplayLocation.Top;
                 }
             }
            
@@ -203,14 +203,14 @@ namespace AudioEssentials
 
             if (triggerWindowInfo != null)
             {
-                if (!(triggerWindowInfo.NORRELIXDisplayLocation).Equals(Rect.Empty))
+                if (!(triggerWindowInfo.SRSDisplayLocation).Equals(Rect.Empty))
                 {
                     try
                     {
-                        Rect NORRELIXDisplayLocation = triggerWindowInfo.NORRELIXDisplayLocation;
+                        Rect NORRELIXDisplayLocation = triggerWindowInfo.SRSDisplayLocation;
 
                         int xPos = (int)NORRELIXDisplayLocation.Left;
-                        int yPos = (int)triggerWindowInfo.NORRELIXDisplayLocation.Top;
+                        int yPos = (int)triggerWindowInfo.SRSDisplayLocation.Top;
 
                         // With NOSIZE and NOMOVE the coordinates are ignored, so this call only
                         // places the window after the trigger window in the z-order.

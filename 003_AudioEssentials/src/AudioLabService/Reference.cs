@@ -2,19 +2,6 @@ namespace AudioEssentials.AudioLabService {
     using System;
     
     
-    public enum AP_Status {
-        
-        AP_SERIAL_IS_GOOD,
-        
-        AP_SERIAL_HAS_USED_MAX_AUTHORIZATIONS,
-        
-        AP_AUTHORIZATION_IS_NEEDED,
-        
-        AP_LICENSE_IS_EXPIRED,
-        
-        AP_GENERAL_ERROR,
-    }
-    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public class AuthorizeProductCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

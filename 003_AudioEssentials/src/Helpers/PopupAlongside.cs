@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Windows;
 using System.Collections.Generic;
 using SRSDSPProxyLib;
-using HDAudioLabModel;
+using ActivationEventAction = AudioEssentials.HDAudioLabModel.ActivationEventAction;
 
 namespace AudioEssentials.Helpers
 {

@@ -5,9 +5,7 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using AudioEssentials;
-using SRS.AudioEssentials.Shared;
 using System.Windows.Controls.Primitives;
-using MSCEApply;
 
 
 namespace AudioEssentials.UI2
