@@ -77,6 +77,7 @@ namespace AELicensing
             if (status == AP_Status.eAS_Genuine)
             {
                 m_bActivationOccurred = true;
+                AEUsage.ReportActivation.Send();
                 tStatus.Text = "The product is activated.";
                 Init();
             }

@@ -323,7 +323,7 @@ namespace AudioEssentials
                 m_model.CheckActiveAppState();
         }
 
-        SRSGlobal m_meterGlobalObj = new SRSGlobal();
+        SRSDSPProxyLib.SRSGlobal m_meterGlobalObj = new SRSGlobalClass();
         void m_VolumeTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             int nNewLevel;

@@ -86,7 +86,8 @@ namespace AudioEssentials
              * names in the device list, so it is lowered before comparing.
              **/
 
-            CurrentDeviceName = CurrentDeviceName.ToLower();
+            // A default device never chosen (null) matches none.
+            CurrentDeviceName = (CurrentDeviceName ?? "").ToLower();
             Int32 count = 0;
             ((ISRSCompatibleDeviceList)m_DeviceList).GetCount(out count);
             for (Int32 i = 0; i < count; ++i)
@@ -100,10 +101,9 @@ namespace AudioEssentials
 
                 combo_DeviceList.Items.Add(oNewDev);
                 ((ISRSCompatibleDevice)oNewDev.Device).GetDeviceName(out curDevice);
-                // Only the current name is lowered. The device name is compared as reported, so a
-                // match needs it to be lowercase already. With no match the selection stays at -1;
-                // with several matches, the last one wins.
-                if (curDevice.CompareTo(CurrentDeviceName) == 0)
+                // Both names are compared lowered. With no match the selection stays at -1; with
+                // several matches, the last one wins.
+                if (curDevice.ToLower().CompareTo(CurrentDeviceName) == 0)
                 {
                     combo_DeviceList.SelectedIndex = i;
                 }
