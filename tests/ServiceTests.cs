@@ -60,6 +60,24 @@ namespace AudioEssentials.Tests
         }
 
         [Fact]
+        public void AStartWhoseHostsCannotOpenFailsInsteadOfRunning()
+        {
+            // The running service holds the port, so this second one's hosts can't open.
+            string lockFile;
+            using (System.Diagnostics.Process second = ServiceFixture.Launch(out lockFile))
+            {
+                bool ended = second.WaitForExit(60000);
+                if (!ended)
+                {
+                    second.Kill();
+                }
+                Assert.True(ended);
+                Assert.NotEqual(0, second.ExitCode);
+            }
+            CallEveryHost();
+        }
+
+        [Fact]
         public void AuthorizeGivesAnUnpaidSessionThatCanBeMadeActiveAndClosed()
         {
             IDalroVik lab = ServiceFixture.Channel<IDalroVik>("DalroVik");

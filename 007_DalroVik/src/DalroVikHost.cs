@@ -66,8 +66,8 @@ namespace DalroVik
             norrelixGraphicEQHost = new System.ServiceModel.ServiceHost(typeof(CaltaVio.SRSGraphicEQ));
             try
             {
-                // Hosts open one at a time in this order. If one throws, the hosts after it stay
-                // unopened and the earlier ones keep listening.
+                // Hosts open one at a time in this order. If one throws, the start fails: the
+                // exception goes on to the service host, which logs it and does not run the service.
                 audioLabHost.Open();
                 trusurroundHost.Open();
                 csiiHost.Open();
@@ -81,7 +81,7 @@ namespace DalroVik
             }
             catch (Exception)
             {
-
+                throw;
             }
 
 
@@ -90,27 +90,39 @@ namespace DalroVik
         protected override void OnStop()
         {
             // The null checks cover a stop that comes before any start. Hosts that were created
-            // but never opened are closed as well.
+            // but never opened are closed as well; a faulted host is aborted.
             if (audioLabHost != null)
-                audioLabHost.Close();
+                CloseHost(audioLabHost);
             if (policyHost != null)
-                policyHost.Close();
+                CloseHost(policyHost);
             if (trusurroundHost != null)
-                trusurroundHost.Close();
+                CloseHost(trusurroundHost);
             if (csiiHost != null)
-                csiiHost.Close();
+                CloseHost(csiiHost);
             if (cshpHost != null)
-                cshpHost.Close();
+                CloseHost(cshpHost);
             if (wowhdHost != null)
-                wowhdHost.Close();
+                CloseHost(wowhdHost);
             if (norrelixGlobalHost != null)
-                norrelixGlobalHost.Close();
+                CloseHost(norrelixGlobalHost);
             if (norrelixGlobal2Host != null)
-                norrelixGlobal2Host.Close();
+                CloseHost(norrelixGlobal2Host);
             if (truVolumeHost != null)
-                truVolumeHost.Close();
+                CloseHost(truVolumeHost);
             if (norrelixGraphicEQHost != null)
-                norrelixGraphicEQHost.Close();
+                CloseHost(norrelixGraphicEQHost);
+        }
+
+        /// <summary>
+        /// Closes the host, or aborts it when it has faulted, since closing a faulted host throws
+        /// and would leave the hosts after it open.
+        /// </summary>
+        static void CloseHost(System.ServiceModel.ServiceHost host)
+        {
+            if (host.State == System.ServiceModel.CommunicationState.Faulted)
+                host.Abort();
+            else
+                host.Close();
         }
 
         protected override void Dispose(bool disposing)
