@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.ServiceModel;
 using System.Xml.Linq;
 using CaltaVio;
@@ -205,6 +206,23 @@ namespace AudioEssentials.Tests
                 Assert.Equal("access-policy", policy.Name.LocalName);
                 Assert.NotNull(policy.Descendants("grant-to").SingleOrDefault());
             }
+        }
+
+        /// <summary>The host makes a service object per call: the release event holds each class's handler once.</summary>
+        [Fact]
+        public void ServiceObjectsDoNotPileUpReleaseHandlers()
+        {
+            FieldInfo handlers = typeof(ReleaseController).GetField("eventHandler", BindingFlags.NonPublic | BindingFlags.Instance);
+            Func<int> count = () => ((Delegate)handlers.GetValue(ReleaseController.GetSingleton())).GetInvocationList().Length;
+            Action makeOneOfEach = () =>
+            {
+                new CaltaVio.DalroVik(); new CaltaVio.CSII(); new CaltaVio.CSIIHP(); new CaltaVio.WOWHD();
+                new CaltaVio.SRSGlobal2(); new CaltaVio.SRSGraphicEQ(); new CaltaVio.TruSurroundService(); new CaltaVio.TruVolume();
+            };
+            makeOneOfEach();
+            int once = count();
+            makeOneOfEach();
+            Assert.Equal(once, count());
         }
 
         class TimerProbe : CaltaVio.DalroVik

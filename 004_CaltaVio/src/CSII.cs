@@ -17,8 +17,8 @@ namespace CaltaVio
 
 		public CSII()
 		{
-			// Every construction subscribes again to the singleton's release event, so each
-			// instance adds one more handler; clearing the static twice is harmless.
+			// Every construction subscribes to the singleton's release event; the handler is
+			// static and is removed before it is added, so the event holds it once.
 			SetController(ReleaseController.GetSingleton());
 		}
 
@@ -28,6 +28,7 @@ namespace CaltaVio
 		/// </summary>
 		static SRSDSPProxyLib.SRSCircleSurround m_CSIIInterface
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			get
 			{
 				if ( gsm_Object == null)
@@ -48,13 +49,15 @@ namespace CaltaVio
 		/// <param name="controllerInterface"></param>
 		public void	SetController(DriverReleaseEvents controllerInterface)
 		{
+			controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
 			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
 		}
 		/// <summary>
 		/// Only drops the reference; the COM object is released when the runtime collects it, not
 		/// at this point.
 		/// </summary>
-		void controllerInterface_event_NeedsDriverRelease()
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
 			gsm_Object = null;

@@ -30,6 +30,7 @@ namespace CaltaVio
 		/// </summary>
 		static SRSDSPProxyLib.SRSCSHeadphone m_CSIIInterface
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			get
 			{
 				if ( gsm_Object == null)
@@ -51,13 +52,15 @@ namespace CaltaVio
 		/// <param name="controllerInterface"></param>
 		public void	SetController(DriverReleaseEvents controllerInterface)
 		{
+			controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
 			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
 		}
 		/// <summary>
 		/// Clears only this class's reference; the driver handle itself goes when the COM object is
 		/// collected.
 		/// </summary>
-		void controllerInterface_event_NeedsDriverRelease()
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
 			gsm_Object = null;
@@ -72,9 +75,9 @@ namespace CaltaVio
 			// The driver takes an int flag, so true is sent as 1 and false as 0.
 			m_CSIIInterface.SetCSHeadphoneEnable(AudioSession, bEnable ? 1 : 0);
 
-			// The returned bool is constant and does not reflect whether the driver accepted the
-			// value; the input and output gain setters return false in the same way.
-			return false;
+			// Like every other setter, true once the driver call returns; a driver failure reaches
+			// the caller as an exception.
+			return true;
 		}
 
 
@@ -96,7 +99,7 @@ namespace CaltaVio
 		{
 			m_CSIIInterface.SetInputGain(AudioSession, lVal);
 
-			return false;
+			return true;
 		}
 
 
@@ -112,7 +115,7 @@ namespace CaltaVio
 		{
 			m_CSIIInterface.SetOutputGain(AudioSession, lVal);
 
-			return false;
+			return true;
 		}
 
 

@@ -266,16 +266,17 @@ namespace CaltaVio {
         }
 
         /// <summary>
-        /// Stores the controller statically for every instance and adds one more handler on each
-        /// construction.
+        /// Stores the controller statically for every instance; the static handler is removed
+        /// before it is added, so the event holds it once.
         /// </summary>
         public void SetController(DriverReleaseEvents controllerInterface)
         {
             sm_ReleaseController = controllerInterface;
+            controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
             controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
         }
 
-        void controllerInterface_event_NeedsDriverRelease()
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             gsm_Object = null;
         }

@@ -24,6 +24,7 @@ namespace CaltaVio
 
 		public static SRSDSPProxyLib.SRSGlobal m_SRSGlobal
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			get
 			{
 				if ( gsm_Object == null)
@@ -39,6 +40,7 @@ namespace CaltaVio
 		/// </summary>
 		protected static SRSDSPProxyLib.IAudioConfiguration2 m_AudioConfig
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			get
 			{
 				if (gsm_Object2 == null)
@@ -63,9 +65,11 @@ namespace CaltaVio
 		/// <param name="controllerInterface"></param>
 		public void SetController(DriverReleaseEvents controllerInterface)
 		{
+			controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
 			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
 		}
-		void controllerInterface_event_NeedsDriverRelease()
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
 			gsm_Object = null;

@@ -12,6 +12,7 @@ namespace CaltaVio
 		/// </summary>
 		private static SRSDSPProxyLib.SRSGraphicEQ m_AudioConfig
 		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			get
 			{
 				bool flag = gsm_Object != null;
@@ -37,10 +38,12 @@ namespace CaltaVio
 
 		public void SetController(DriverReleaseEvents controllerInterface)
 		{
+			controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
 			controllerInterface.event_NeedsDriverRelease += new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
 		}
 
-		private void controllerInterface_event_NeedsDriverRelease()
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		private static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// Dropping the reference lets the next call build a fresh component once the driver
 			// has been released.

@@ -10,7 +10,7 @@ namespace CaltaVio
 	{
 		public TruSurroundService()
 		{
-			// Every construction adds another handler to the singleton release event.
+			// Every construction subscribes the static handler, which the event holds once.
 			SetController(ReleaseController.GetSingleton());
 		}
 		/// <summary>
@@ -29,6 +29,7 @@ namespace CaltaVio
 		/// </summary>
 		static SRSDSPProxyLib.ISRSTruSurround m_TruSurroundInterface
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			get
 			{
 				if ( gsm_Object == null)
@@ -46,12 +47,14 @@ namespace CaltaVio
 		/// <param name="controllerInterface"></param>
 		public void	SetController(DriverReleaseEvents controllerInterface)
 		{
+			controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
 			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
 		}
 		/// <summary>
 		/// Drops only the reference; the next call through the property creates a fresh object.
 		/// </summary>
-		void controllerInterface_event_NeedsDriverRelease()
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
 			gsm_Object = null;

@@ -13,6 +13,7 @@ namespace CaltaVio
         private static SRSDSPProxyLib.TruVolume gsm_Object = null;
         private static SRSDSPProxyLib.TruVolume m_AudioConfig
         {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             get
             {
                 if (gsm_Object != null)
@@ -32,11 +33,14 @@ namespace CaltaVio
 
         public void SetController(DriverReleaseEvents controllerInterface)
         {
-            // Subscribes on every construction and is never unsubscribed.
+            // Subscribes on every construction; the static handler is removed first, so the
+            // event holds it once.
+            controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
             controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
         }
 
-        void controllerInterface_event_NeedsDriverRelease()
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             gsm_Object = null;
         }

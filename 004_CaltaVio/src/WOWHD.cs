@@ -12,12 +12,14 @@ namespace CaltaVio
         #region construction
         public void SetController(DriverReleaseEvents controllerInterface)
         {
-            // A handler is added on every construction and is never removed, so the singleton
-            // keeps each instance alive.
+            // The handler is static and removed before it is added, so the singleton holds it
+            // once and keeps no instance alive.
+            controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
             controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
         }
 
-        void controllerInterface_event_NeedsDriverRelease()
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             // Clearing the shared reference makes the next call create a new COM object after the
             // driver handles are released.
@@ -38,6 +40,7 @@ namespace CaltaVio
         /// </summary>
         private static SRSDSPProxyLib.SRSWOW m_WowInterface
         {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             get
             {
                 if (gsm_Object != null)
