@@ -92,7 +92,7 @@ namespace SydaLor
             
             var currentuser = Microsoft.Win32.Registry.CurrentUser;
             var software = currentuser.OpenSubKey("Software",true);
-            var srslabs = software.OpenSubKey("SRS Labs", true);
+            var srslabs = software.CreateSubKey("SRS Labs");
 
             Microsoft.Win32.RegistryKey soft;
             string appDir;
@@ -104,7 +104,7 @@ namespace SydaLor
                 appDir = "SRS TruVolume";
                 // Only this product creates its subkey. The other products write only when the key
                 // already exists.
-                soft = srslabs.CreateSubKey(appDir);
+                srslabs.CreateSubKey(appDir).Close();
             }
             else
                 appDir = "SRS Audio Essentials";
@@ -114,7 +114,10 @@ namespace SydaLor
             if (soft != null)
             {
                 soft.SetValue("defaultAudioDevice", device.DeviceName);
+                soft.Close();
             }
+            srslabs.Close();
+            software.Close();
         }
     }
 

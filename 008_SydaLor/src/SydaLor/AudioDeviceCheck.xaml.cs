@@ -108,8 +108,9 @@ namespace SydaLor
             bool audio_idle = IsAudioIdle;
             System.Windows.Visibility warning_visibility = this.Dispatcher.Invoke(() => warningUI.Visibility);
 
-            // The timer stops while one tick is handled and restarts at the end. A slow idle query
-            // or dispatcher call then cannot overlap with the next tick.
+            // The timer stops while one tick is handled and restarts at the end, unless a Start
+            // click has hidden the explainer meanwhile. A slow idle query or dispatcher call then
+            // cannot overlap with the next tick.
             m_DeviceIdleTimer.Stop();
 
             if (audio_idle)
@@ -131,7 +132,8 @@ namespace SydaLor
                 }
             }
 
-            m_DeviceIdleTimer.Start();
+            // Checked on the UI thread, where the Start click stops the timer and hides the explainer.
+            this.Dispatcher.Invoke(() => { if (explainer_Canvas.Visibility == Visibility.Visible) m_DeviceIdleTimer.Start(); });
         }
 
         /// <summary>
