@@ -30,7 +30,7 @@ namespace AutoUpdateCheck
         {
             try
             {
-                XmlTextReader reader = new XmlTextReader(url);
+                using XmlTextReader reader = new XmlTextReader(url);
                 reader.XmlResolver = null;
                 while (reader.Read())
                 {
