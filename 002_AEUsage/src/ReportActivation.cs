@@ -36,11 +36,11 @@ namespace AEUsage
                 RegistryKey root = Microsoft.Win32.Registry.CurrentUser;
                 // Opening with write access fails where HKCU\Software is read-only; the catch then
                 // leaves UniqueID empty.
-                RegistryKey keySoftware = root.OpenSubKey("Software", true);
-                RegistryKey keyVendor = keySoftware.OpenSubKey("NORRELIX Labs", true);
+                using RegistryKey keySoftware = root.OpenSubKey("Software", true);
+                using RegistryKey keyVendor = keySoftware.OpenSubKey("NORRELIX Labs", true);
                 if (keyVendor != null)
                 {
-                    RegistryKey keyProduct = keyVendor.OpenSubKey("NORRELIX Audio Essentials", true);
+                    using RegistryKey keyProduct = keyVendor.OpenSubKey("NORRELIX Audio Essentials", true);
                     if (keyProduct != null)
                     {
                         try
@@ -72,7 +72,10 @@ namespace AEUsage
 
         static void m_httpRequest_OpenReadCompleted(object sender, OpenReadCompletedEventArgs e)
         {
-
+            // Nothing is read from the response: its stream and the client are closed.
+            if (e.Error == null && !e.Cancelled)
+                e.Result.Close();
+            ((WebClient)sender).Dispose();
         }
         #endregion
 

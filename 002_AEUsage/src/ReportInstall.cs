@@ -33,13 +33,13 @@ namespace AEUsage
             try
             {
                 RegistryKey root = Microsoft.Win32.Registry.CurrentUser;
-                RegistryKey keySoftware = root.OpenSubKey("Software", true);
-                RegistryKey keyVendor = keySoftware.OpenSubKey("NORRELIX Labs", true);
+                using RegistryKey keySoftware = root.OpenSubKey("Software", true);
+                using RegistryKey keyVendor = keySoftware.OpenSubKey("NORRELIX Labs", true);
                 // If the vendor or product key does not exist, nothing counts as sent, so a report
                 // goes out on every call until those keys are created elsewhere.
                 if (keyVendor != null)
                 {
-                    RegistryKey keyProduct = keyVendor.OpenSubKey("NORRELIX Audio Essentials", true);
+                    using RegistryKey keyProduct = keyVendor.OpenSubKey("NORRELIX Audio Essentials", true);
                     if (keyProduct != null)
                     {
                         try
@@ -78,11 +78,11 @@ namespace AEUsage
             try
             {
                 RegistryKey root = Microsoft.Win32.Registry.CurrentUser;
-                RegistryKey keySoftware = root.OpenSubKey("Software", true);
-                RegistryKey keyVendor = keySoftware.OpenSubKey("NORRELIX Labs", true);
+                using RegistryKey keySoftware = root.OpenSubKey("Software", true);
+                using RegistryKey keyVendor = keySoftware.OpenSubKey("NORRELIX Labs", true);
                 if (keyVendor != null)
                 {
-                    RegistryKey keyProduct = keyVendor.OpenSubKey("NORRELIX Audio Essentials", true);
+                    using RegistryKey keyProduct = keyVendor.OpenSubKey("NORRELIX Audio Essentials", true);
                     if (keyProduct != null)
                     {
                         try
@@ -106,6 +106,10 @@ namespace AEUsage
         /// </summary>
         static void m_httpRequest_OpenReadCompleted(object sender, OpenReadCompletedEventArgs e)
         {
+            // Nothing is read from the response: its stream and the client are closed.
+            if (e.Error == null && !e.Cancelled)
+                e.Result.Close();
+            ((WebClient)sender).Dispose();
         }
         #endregion
     }
