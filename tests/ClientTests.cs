@@ -76,8 +76,15 @@ namespace AudioEssentials.Tests
         public void TruSurroundSetsTheSessionsValue()
         {
             TruSurroundServiceClient client = new TruSurroundServiceClient();
-            new TruSurround(m_session).SetInputMode(KSTruSurroundHD_InputMode.kKS_TSHD_Input_5_1);
+            TruSurround truSurround = new TruSurround(m_session);
+            truSurround.SetInputMode(KSTruSurroundHD_InputMode.kKS_TSHD_Input_5_1);
             AssertReaches(KSTruSurroundHD_InputMode.kKS_TSHD_Input_5_1, () => client.GetInputMode(m_session));
+
+            // A landed call's completion handler leaves the wrapper's client.
+            object own = typeof(TruSurround).GetField("m_Client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(truSurround);
+            FieldInfo levelHandlers = typeof(TruSurroundServiceClient).GetField("SetDefinitionFrontLevelCompleted", BindingFlags.NonPublic | BindingFlags.Instance);
+            truSurround.SetDefinitionFrontLevel(7);
+            AssertReaches(true, () => levelHandlers.GetValue(own) == null);
         }
 
         /// <summary>

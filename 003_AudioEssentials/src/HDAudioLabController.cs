@@ -258,8 +258,9 @@ namespace AudioEssentials
 
         void m_model_event_ErrorEvent(object sender, string Error)
         {
-            // The dispatched ShowError displays the ErrorMessage field. The Error string passed to
-            // this handler is not stored there.
+            // The dispatched ShowError displays the ErrorMessage field, so the text is stored there
+            // first.
+            ErrorMessage = Error;
             object[] paras = new object[] { };
             Application.Current.Dispatcher.Invoke(new ThreadHop(ShowError), paras);
         }
@@ -346,11 +347,11 @@ namespace AudioEssentials
             m_VolumeTimer.Stop();
             // Passing -1 for both sizes asks Windows to trim the process working set while the UI
             // is minimized.
-            SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, -1, -1);
+            SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, (IntPtr)(-1), (IntPtr)(-1));
         }
 
         [DllImport("kernel32.dll")]
-        static extern bool SetProcessWorkingSetSize(IntPtr handle, int minSize, int maxSize);
+        static extern bool SetProcessWorkingSetSize(IntPtr handle, IntPtr minSize, IntPtr maxSize);
 
         void m_view_event_MinizizeAnimationComplete(object sender, bool bShowBalloonTip)
         {
@@ -373,11 +374,12 @@ namespace AudioEssentials
             if (m_model.AuthorizationToken == 0)
                 return;
 
-            // Powering off first records the live output mode in
+            // Powering off first, unless the user already has, records the live output mode in
             // previousOutputSettingBeforePowerOff. The check below then restores that mode before
             // saving, so bypass is never saved as the user's output mode unless it was already the
             // mode at power-off.
-            m_view_event_PowerOff(this);
+            if (bCurrentPowerState)
+                m_view_event_PowerOff(this);
 
             m_Timer.Stop();
 

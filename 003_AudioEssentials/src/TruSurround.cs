@@ -209,7 +209,7 @@ namespace AudioEssentials
 
         void m_Client_SetDefinitionFrontEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            m_Client.SetDefinitionFrontEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDefinitionFrontEnableCompleted);
+            m_Client.SetDefinitionFrontLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDefinitionFrontEnableCompleted);
         }
 
         public void SetTruBassLevel(int lLevel)

@@ -131,7 +131,7 @@ namespace AudioEssentials.Helpers
                             if (window.ShowState == ActivationEventAction.ShowUI)
                             {
                                 //hack to make sure that window has resized props.
-                                if ((DateTime.Now - window.InstantiatedTimestamp) < TimeSpan.FromTicks(100))
+                                if ((DateTime.Now - window.InstantiatedTimestamp) < TimeSpan.FromMilliseconds(100))
                                     break;
 
                                 NativeMethod.RECT ret = new NativeMethod.RECT();
@@ -250,12 +250,12 @@ namespace AudioEssentials.Helpers
             #endregion
             #region Middle
             // The fallbacks need only 30% of the popup width to be free, e.g. a 400-wide popup
-            // needs 120 pixels.
+            // needs 120 pixels; the popup is then kept on screen over part of the window.
             middleScreenYThreshold = (int)(MaximumUIWidth * 0.30);
             //OK check if the space from the left of the current window has enough space for us to draw it.
             if (windowLeft > screenWidthAfterRight && middleScreenYThreshold <= windowLeft)
             {
-                window.SRSDisplayLocation = new Rect(window.LastParentLocation.Left - MaximumUIWidth, window.LastParentLocation.Top, MaximumUIWidth, MaximumUIHeight);
+                window.SRSDisplayLocation = new Rect(Math.Max(0, window.LastParentLocation.Left - MaximumUIWidth), window.LastParentLocation.Top, MaximumUIWidth, MaximumUIHeight);
                 window.SRSDisplayLocation = ClampPosition(window.SRSDisplayLocation, fullScreenWidth, fullScreenHeight);
                 if (!window.SRSDisplayLocation.Equals(Rect.Empty))
                     return; //good to go
@@ -263,8 +263,8 @@ namespace AudioEssentials.Helpers
 
             if (middleScreenYThreshold <= screenWidthAfterRight)
             {
-                //as a final resort we will just let this clamp for us.
-                window.SRSDisplayLocation = new Rect(window.LastParentLocation.Right, window.LastParentLocation.Top, MaximumUIWidth, MaximumUIHeight);
+                //as a final resort the popup is kept on screen at its right edge, over the window.
+                window.SRSDisplayLocation = new Rect(Math.Min(window.LastParentLocation.Right, fullScreenWidth - MaximumUIWidth - 1), window.LastParentLocation.Top, MaximumUIWidth, MaximumUIHeight);
                 window.SRSDisplayLocation = ClampPosition(window.SRSDisplayLocation, fullScreenWidth, fullScreenHeight);
                 if (window.SRSDisplayLocation.Equals(Rect.Empty))
                     return;

@@ -48,6 +48,7 @@ namespace AudioEssentials.UI2
             captureStart = element.PointToScreen(pt);
             element.CaptureMouse();
 
+            element.MouseMove -= new MouseEventHandler(OnNewDragPosition);
             element.MouseMove += new MouseEventHandler(OnNewDragPosition);
         }
 
@@ -113,7 +114,7 @@ namespace AudioEssentials.UI2
             }
             else
             {
-                movePosition = moveDelta - captureStartTickPosition;
+                movePosition = captureStartTickPosition + moveDelta;
             }
 
             // We want to add a visual nudge to the motion; *this prevents single click evaluations; only click's

@@ -52,6 +52,7 @@ namespace AudioEssentials.UI2
             element.CaptureMouse();
             // The move handler is attached on every press and detached in OnEndDrag, so drag
             // updates only arrive while the button is held and the mouse is captured.
+            element.MouseMove -= new MouseEventHandler(OnNewDragPosition);
             element.MouseMove += new MouseEventHandler(OnNewDragPosition);
         }
 
@@ -116,15 +117,15 @@ namespace AudioEssentials.UI2
 
                 long end = (long)(captureStart.Y * dRatio);
                 long actualDelta = (long)(delta.Y * dRatio);
-                // Compares the scaled drag distance with the scaled screen Y of the press point to
-                // choose how the start position and the delta are combined.
+                // Either way the delta is added to the start position, also when the drag reaches
+                // the press point's screen Y (top edge, or a monitor above the primary one).
                 if (actualDelta < end)
                 {
                     newTickPosition = captureStartTickPosition + actualDelta;
                 }
                 else
                 {
-                    newTickPosition = actualDelta - captureStartTickPosition;
+                    newTickPosition = captureStartTickPosition + actualDelta;
                 }
 
 

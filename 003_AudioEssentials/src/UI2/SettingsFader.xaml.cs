@@ -103,6 +103,7 @@ namespace AudioEssentials.UI2
             sliderThumbElement.CaptureMouse();
 
             // Register an event for mouse move
+            sliderThumbElement.MouseMove -= new MouseEventHandler(this.OnNewDragPosition);
             sliderThumbElement.MouseMove += new MouseEventHandler(this.OnNewDragPosition);
         }
 
@@ -201,7 +202,7 @@ namespace AudioEssentials.UI2
             }
             else
             {
-                newPosition = pTickMove - captureStartTickPosition;
+                newPosition = captureStartTickPosition + pTickMove;
             }
 
             float ticksPerPercent = sliderDuration.TimeSpan.Ticks / (float)100;
@@ -226,7 +227,7 @@ namespace AudioEssentials.UI2
                 return;
             }
 
-            SetVolumeSliderPosition(newPosition);
+            SetVolumeSliderPosition((long)(newPercent * ticksPerPercent));
             this.currentValue = newPercent;
             UpdateChannelValue(newPercent / 10);
             if (event_NewSliderValue != null)
@@ -246,7 +247,7 @@ namespace AudioEssentials.UI2
             TimeSpan newTimeSpan = TimeSpan.FromTicks(tickPosition);
 
             // Rejected positions leave currentTickPosition and the thumb where they were.
-            if ((newTimeSpan.Ticks < 0) || (newTimeSpan.Milliseconds > 2000))
+            if ((newTimeSpan.Ticks < 0) || (newTimeSpan.TotalMilliseconds > 2000))
             {
                 return;
             }

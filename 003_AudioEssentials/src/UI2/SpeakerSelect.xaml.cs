@@ -141,6 +141,7 @@ namespace AudioEssentials.UI2
             // one.
             captureStartTickPosition = this.currentTickPosition;
             thumb.CaptureMouse();
+            thumb.MouseMove -= OnNewDragPosition;
             thumb.MouseMove += OnNewDragPosition;
         }
 
@@ -187,9 +188,10 @@ namespace AudioEssentials.UI2
             }
 
             // This event fires on every release, even when the value is unchanged.
+            SelectedSpeakerConfig = currentValue == 0 ? AudioEssentials.SpeakerConfig.eSpeaker_5_1 : AudioEssentials.SpeakerConfig.eSpeaker_2_0;
             if (event_SpeakerSelected != null)
             {
-                event_SpeakerSelected(currentValue == 0 ? AudioEssentials.SpeakerConfig.eSpeaker_5_1 : AudioEssentials.SpeakerConfig.eSpeaker_2_0);
+                event_SpeakerSelected(SelectedSpeakerConfig);
             }            
         }
 
@@ -238,13 +240,12 @@ namespace AudioEssentials.UI2
             }
             else
             {
-                tickPosition = negativeDirTickPosition - captureStartTickPosition;
+                tickPosition = captureStartTickPosition + negativeDirTickPosition;
             }
 
             //Ratio of ticks per 1
             float ticksPerVal = dur.TimeSpan.Ticks / 100;
-            // The value is clamped to 0..99 below, but the unclamped tickPosition is what gets
-            // passed to SetSliderPosition.
+            // The value is clamped to 0..99 below, and the nub is placed at the clamped value.
             int nextValue = (int)(tickPosition / ticksPerVal);
             
             if (nextValue < 0)
@@ -264,7 +265,7 @@ namespace AudioEssentials.UI2
             }
 
             currentValue = nextValue;
-            SetSliderPosition(tickPosition);
+            SetSliderPosition((long)(nextValue * ticksPerVal));
         }
 
         protected void SetSliderPosition(long tickPosition)
@@ -273,7 +274,7 @@ namespace AudioEssentials.UI2
             TimeSpan duration = SliderDuration();
 
             // Negative positions are ignored and leave the nub where it was.
-            if (nextPosition.Ticks < 0 || nextPosition.Milliseconds > duration.TotalMilliseconds)
+            if (nextPosition.Ticks < 0 || nextPosition.TotalMilliseconds > duration.TotalMilliseconds)
             {
                 return;
             }

@@ -123,8 +123,9 @@ namespace AudioEssentials.UI2
             }
             else
             {
-                // Going through SetState also overwrites PreviousStateBeforeDisable with false.
-                SetState(false);              
+                // Shown off without going through SetState, which would overwrite
+                // PreviousStateBeforeDisable with false.
+                setSliderValue(0);              
             }
         }
 
@@ -278,7 +279,7 @@ namespace AudioEssentials.UI2
             }
             else
             {
-                movePosition = moveDelta - captureStartTickPosition;
+                movePosition = captureStartTickPosition + moveDelta;
             }
 
             float ticksPerVol = duration.TimeSpan.Ticks / 100;
