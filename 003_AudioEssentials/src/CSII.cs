@@ -63,8 +63,8 @@ namespace AudioEssentials
         {
             if (sDecoderEnable.IsSameValue(bEnable))
                 return;
-            // The value is recorded before the async call starts, and whatever the call's outcome,
-            // so a second call with the same value returns early.
+            // The value is recorded before the async call starts, so a second call with the same
+            // value returns early; a failed call clears the record again.
             sDecoderEnable.Value = bEnable;
 
             // The handler is attached before the call starts so the completion event cannot fire
@@ -76,11 +76,13 @@ namespace AudioEssentials
         /// <summary>
         /// Detaches itself so handlers do not pile up on the shared client across calls. A new
         /// delegate on the same instance and method is equal to the one added, so the removal
-        /// matches it.
+        /// matches it. A failed call resets the gate, so the same value is sent again.
         /// </summary>
         void m_Client_SetDecoderEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetDecoderEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDecoderEnableCompleted);
+            if (e.Error != null)
+                sDecoderEnable.ResetGate();
         }
 
         /// <summary>
@@ -99,6 +101,8 @@ namespace AudioEssentials
         void m_Client_SetDecoderBypassCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetDecoderBypassCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDecoderBypassCompleted);
+            if (e.Error != null)
+                sDecoderBypass.ResetGate();
         }
 
         /// <summary>
@@ -116,6 +120,8 @@ namespace AudioEssentials
         void m_Client_SetDialogClarityEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetDialogClarityEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDialogClarityEnableCompleted);
+            if (e.Error != null)
+                sDialogClarityEnable.ResetGate();
         }
 
         /// <summary>
@@ -133,6 +139,8 @@ namespace AudioEssentials
         void m_Client_SetTruBassLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetTruBassLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruBassLevelCompleted);
+            if (e.Error != null)
+                sTruBassLevel.ResetGate();
         }
 
         /// <summary>
@@ -150,6 +158,8 @@ namespace AudioEssentials
         void m_Client_SetTruBassSpeakerSizeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetTruBassSpeakerSizeCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruBassSpeakerSizeCompleted);
+            if (e.Error != null)
+                sTruBassSpeakerSize.ResetGate();
         }
 
         /// <summary>
@@ -167,6 +177,8 @@ namespace AudioEssentials
         void m_Client_SetDialogClarityLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetDialogClarityLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDialogClarityLevelCompleted);
+            if (e.Error != null)
+                sDialogClarityLevel.ResetGate();
         }
 
         /// <summary>
@@ -184,6 +196,8 @@ namespace AudioEssentials
         void m_Client_SetTruBassEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetTruBassEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruBassEnableCompleted);
+            if (e.Error != null)
+                sTruBassEnable.ResetGate();
         }
 
         /// <summary>
@@ -201,6 +215,8 @@ namespace AudioEssentials
         void m_Client_SetRearTruBassEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetRearTruBassEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetRearTruBassEnableCompleted);
+            if (e.Error != null)
+                sRearTruBassEnable.ResetGate();
         }
 
         /// <summary>
@@ -218,6 +234,8 @@ namespace AudioEssentials
         void m_Client_SetRearTruBassLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetRearTruBassLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetRearTruBassLevelCompleted);
+            if (e.Error != null)
+                sRearTruBassLevel.ResetGate();
         }
 
         /// <summary>
@@ -236,6 +254,8 @@ namespace AudioEssentials
         void m_Client_SetInputGainCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetInputGainCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetInputGainCompleted);
+            if (e.Error != null)
+                sInputGain.ResetGate();
         }
 
         public void SetOutputGain(int lVal)
@@ -250,6 +270,8 @@ namespace AudioEssentials
         void m_Client_SetOutputGainCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetOutputGainCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetOutputGainCompleted);
+            if (e.Error != null)
+                sOutputGain.ResetGate();
         }
 
         /// <summary>
@@ -267,6 +289,8 @@ namespace AudioEssentials
         void m_Client_SetFocusFrontEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetFocusFrontEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetFocusFrontEnableCompleted);
+            if (e.Error != null)
+                sFocusFrontEnable.ResetGate();
         }
 
         public void SetFocusFrontLevel(int lVal)
@@ -281,6 +305,8 @@ namespace AudioEssentials
         void m_Client_SetFocusFrontLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetFocusFrontLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetFocusFrontLevelCompleted);
+            if (e.Error != null)
+                sFocusFrontLevel.ResetGate();
         }
 
         public void SetFocusRearEnable(bool bEnable)
@@ -295,6 +321,8 @@ namespace AudioEssentials
         void m_Client_SetFocusRearEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetFocusRearEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetFocusRearEnableCompleted);
+            if (e.Error != null)
+                sFocusRearEnable.ResetGate();
         }
 
         public void SetFocusRearLevel(int lVal)
@@ -309,6 +337,8 @@ namespace AudioEssentials
         void m_Client_SetFocusRearLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetFocusRearLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetFocusRearLevelCompleted);
+            if (e.Error != null)
+                sFocusRearLevel.ResetGate();
         }
 
         /// <summary>
@@ -327,6 +357,8 @@ namespace AudioEssentials
         void m_Client_SetFantomCenterEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetFantomCenterEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetFantomCenterEnableCompleted);
+            if (e.Error != null)
+                sFantomCenterEnable.ResetGate();
         }
 
         public void SetRearCenterEnable(bool bEnable)
@@ -341,6 +373,8 @@ namespace AudioEssentials
         void m_Client_SetRearCenterEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetRearCenterEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetRearCenterEnableCompleted);
+            if (e.Error != null)
+                sRearCenterEnable.ResetGate();
         }
 
         public void SetFullBandwidthCenterEnable(bool bEnable)
@@ -355,6 +389,8 @@ namespace AudioEssentials
         void m_Client_SetFullBandwidthCenterEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetFullBandwidthCenterEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetFullBandwidthCenterEnableCompleted);
+            if (e.Error != null)
+                sFullBandwidthCenterEnable.ResetGate();
         }
 
         public void SetFullBandwidthRearCenterEnable(bool bEnable)
@@ -369,6 +405,8 @@ namespace AudioEssentials
         void m_Client_SetFullBandwidthRearCenterEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetFullBandwidthRearCenterEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetFullBandwidthRearCenterEnableCompleted);
+            if (e.Error != null)
+                sFullBandwidthRearCenterEnable.ResetGate();
         }
     }
 }

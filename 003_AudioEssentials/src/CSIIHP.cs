@@ -32,8 +32,8 @@ namespace AudioEssentials
 			if (sCSHeadphoneEnable.IsSameValue(bEnable))
 				return;
 
-			// The cached value is set before the async call and is never rolled back, so a value
-			// that fails to apply is still treated as sent and an identical retry is skipped.
+			// The cached value is set before the async call; the completion handler resets the gate
+			// when the call fails, so an identical retry is sent again.
 			sCSHeadphoneEnable.Value = bEnable;
 			// The completion handler is attached for each call and removes itself when the call
 			// completes; overlapping calls each add and each remove their own subscription.
@@ -46,6 +46,8 @@ namespace AudioEssentials
 			// Removing with a new delegate works because delegate equality compares the target and
 			// method, not the instance.
 			m_Client.SetCSHeadphoneEnableCompleted -= new EventHandler<SetCSHeadphoneEnableCompletedEventArgs>(m_Client_SetCSHeadphoneEnableCompleted);
+			if (e.Error != null)
+				sCSHeadphoneEnable.ResetGate();
 		}
 
 		private DSPSettingMgr<int> sInputGain = new DSPSettingMgr<int>();
@@ -62,6 +64,8 @@ namespace AudioEssentials
 		void m_Client_SetInputGainCompleted(object sender, SetInputGainCompletedEventArgs e)
 		{
 			m_Client.SetInputGainCompleted -= new EventHandler<SetInputGainCompletedEventArgs>(m_Client_SetInputGainCompleted);
+			if (e.Error != null)
+				sInputGain.ResetGate();
 		}
 
 		private DSPSettingMgr<int> sOutputGain = new DSPSettingMgr<int>();
@@ -78,6 +82,8 @@ namespace AudioEssentials
 		void m_Client_SetOutputGainCompleted(object sender, SetOutputGainCompletedEventArgs e)
 		{
 			m_Client.SetOutputGainCompleted -= new EventHandler<SetOutputGainCompletedEventArgs>(m_Client_SetOutputGainCompleted);
+			if (e.Error != null)
+				sOutputGain.ResetGate();
 		}
 
 		private DSPSettingMgr<int> sBypassGain = new DSPSettingMgr<int>();
@@ -94,6 +100,8 @@ namespace AudioEssentials
 		void m_Client_SetBypassGainCompleted(object sender, SetBypassGainCompletedEventArgs e)
 		{
 			m_Client.SetBypassGainCompleted -= new EventHandler<SetBypassGainCompletedEventArgs>(m_Client_SetBypassGainCompleted);
+			if (e.Error != null)
+				sBypassGain.ResetGate();
 		}
 
 		//=== BEGIN === CSII-HP ===============================
@@ -111,6 +119,8 @@ namespace AudioEssentials
 		void m_Client_SetTruBassEnableCompleted(object sender, SetTruBassEnableCompletedEventArgs e)
 		{
 			m_Client.SetTruBassEnableCompleted -= new EventHandler<SetTruBassEnableCompletedEventArgs>(m_Client_SetTruBassEnableCompleted);
+			if (e.Error != null)
+				sTruBassEnable.ResetGate();
 		}
 
 		private DSPSettingMgr<int> sTruBassLevel = new DSPSettingMgr<int>();
@@ -127,6 +137,8 @@ namespace AudioEssentials
 		void m_Client_SetTruBassLevelCompleted(object sender, SetTruBassLevelCompletedEventArgs e)
 		{
 			m_Client.SetTruBassLevelCompleted -= new EventHandler<SetTruBassLevelCompletedEventArgs>(m_Client_SetTruBassLevelCompleted);
+			if (e.Error != null)
+				sTruBassLevel.ResetGate();
 		}
 
 		private DSPSettingMgr<AudioEssentials.RALMERIAHPWCF.KSTruBassSize> sTruBassSpeakerSize = new DSPSettingMgr<AudioEssentials.RALMERIAHPWCF.KSTruBassSize>();
@@ -143,6 +155,8 @@ namespace AudioEssentials
 		void m_Client_SetTruBassSpeakerSizeCompleted(object sender, SetTruBassSpeakerSizeCompletedEventArgs e)
 		{
 			m_Client.SetTruBassSpeakerSizeCompleted -= new EventHandler<SetTruBassSpeakerSizeCompletedEventArgs>(m_Client_SetTruBassSpeakerSizeCompleted);
+			if (e.Error != null)
+				sTruBassSpeakerSize.ResetGate();
 		}
 		
 		private DSPSettingMgr<bool> sDefinitionEnable = new DSPSettingMgr<bool>();
@@ -159,6 +173,8 @@ namespace AudioEssentials
 		void m_Client_SetDefinitionEnableCompleted(object sender, SetDefinitionEnableCompletedEventArgs e)
 		{
 			m_Client.SetDefinitionEnableCompleted -= new EventHandler<SetDefinitionEnableCompletedEventArgs>(m_Client_SetDefinitionEnableCompleted);
+			if (e.Error != null)
+				sDefinitionEnable.ResetGate();
 		}
 
 		private DSPSettingMgr<int> sDefinitionLevel = new DSPSettingMgr<int>();
@@ -175,6 +191,8 @@ namespace AudioEssentials
 		void m_Client_SetDefinitionLevelCompleted(object sender, SetDefinitionLevelCompletedEventArgs e)
 		{
 			m_Client.SetDefinitionLevelCompleted -= new EventHandler<SetDefinitionLevelCompletedEventArgs>(m_Client_SetDefinitionLevelCompleted);
+			if (e.Error != null)
+				sDefinitionLevel.ResetGate();
 		}
 
 		private DSPSettingMgr<bool> sFocusEnable = new DSPSettingMgr<bool>();
@@ -191,6 +209,8 @@ namespace AudioEssentials
 		void m_Client_SetFocusEnableCompleted(object sender, SetFocusEnableCompletedEventArgs e)
 		{
 			m_Client.SetFocusEnableCompleted -= new EventHandler<SetFocusEnableCompletedEventArgs>(m_Client_SetFocusEnableCompleted);
+			if (e.Error != null)
+				sFocusEnable.ResetGate();
 		}
 
 		private DSPSettingMgr<int> sFocusLevel = new DSPSettingMgr<int>();
@@ -207,13 +227,15 @@ namespace AudioEssentials
 		void m_Client_SetFocusLevelCompleted(object sender, SetFocusLevelCompletedEventArgs e)
 		{
 			m_Client.SetFocusLevelCompleted -= new EventHandler<SetFocusLevelCompletedEventArgs>(m_Client_SetFocusLevelCompleted);
+			if (e.Error != null)
+				sFocusLevel.ResetGate();
 		}
 
 		//=== END === CSII-HP ===============================
 		private DSPSettingMgr<RALMERIAHPWCF.KSCSHP_CSMode> sDecoderMode = new DSPSettingMgr<KSCSHP_CSMode>();
 		/// <summary>
 		/// The same skip applies here, so calling it again with Cinema after construction sends
-		/// nothing.
+		/// nothing, unless that first send failed.
 		/// </summary>
 		public void SetDecoderMode(AudioEssentials.RALMERIAHPWCF.KSCSHP_CSMode mode)
 		{
@@ -228,6 +250,8 @@ namespace AudioEssentials
 		void m_Client_SetDecoderModeCompleted(object sender, SetDecoderModeCompletedEventArgs e)
 		{
  			m_Client.SetDecoderModeCompleted -= new EventHandler<SetDecoderModeCompletedEventArgs>(m_Client_SetDecoderModeCompleted);
+			if (e.Error != null)
+				sDecoderMode.ResetGate();
 		}
 	}
 }

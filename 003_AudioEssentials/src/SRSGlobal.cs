@@ -44,8 +44,8 @@ namespace AudioEssentials
         /// <param name="bypass"></param>
         public void SetBypass(SRSBypass bypass)
         {
-            // The cache is set before the async call, so the value counts as applied even if the
-            // call later fails.
+            // The cache is set before the async call; if the call fails, its completion resets
+            // the gate so the same value is sent again.
             if (sBypass.IsSameValue(bypass))
                 return;
 
@@ -59,6 +59,8 @@ namespace AudioEssentials
         void m_Client_SetBypassCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetBypassCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetBypassCompleted);
+            if (e.Error != null)
+                sBypass.ResetGate();
         }
 
         /// <summary>
@@ -81,6 +83,8 @@ namespace AudioEssentials
         void m_Client_SetCurrentTechCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetCurrentTechCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetCurrentTechCompleted);
+            if (e.Error != null)
+                sCurrentTech.ResetGate();
 
         }
 
@@ -104,6 +108,8 @@ namespace AudioEssentials
         void m_Client_SetSpeakerModeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetSpeakerConfigCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetSpeakerModeCompleted);
+            if (e.Error != null)
+                sSpeakerConfig.ResetGate();
 
         }
 
@@ -126,6 +132,8 @@ namespace AudioEssentials
         void m_Client_SetSourceModeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetSourceModeCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetSourceModeCompleted);
+            if (e.Error != null)
+                sSourceMode.ResetGate();
         }
 
         /// <summary>
@@ -148,6 +156,8 @@ namespace AudioEssentials
         void m_Client_SetSpeakerGeometryCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetSpeakerGeometryCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetSpeakerGeometryCompleted);
+            if (e.Error != null)
+                sSpeakerGeometry.ResetGate();
         }
 
         /// <summary>

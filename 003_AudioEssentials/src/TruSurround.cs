@@ -51,14 +51,13 @@ namespace AudioEssentials
                 return;
             }
 
-            // The value is recorded before the request goes out. The completion handler never
-            // reads e.Error, so a failed or cancelled call still leaves the value recorded. A
-            // retry with that same value is then skipped at the check above.
+            // The value is recorded before the request goes out. The completion handler resets
+            // the gate when the call fails, so a retry with that same value is sent again.
             sTruSurroundHDEnable.Value = bEnable;
             // The handler is attached once per request and detached when the request completes, so
             // handlers do not pile up on the shared client. If two requests overlap, the handler
             // sits in the list twice. The first completion runs both copies and removes both,
-            // which is harmless here because the handler only detaches itself.
+            // which is harmless here because the handler only detaches itself and resets a gate.
             m_Client.SetTruSurroundHDEnableCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruSurroundHDEnableCompleted);
             // Returns before the service has applied the value. Callers cannot tell from this
             // method when, or whether, the change took effect.
@@ -70,6 +69,8 @@ namespace AudioEssentials
             // A newly created delegate can detach the one attached earlier because delegates
             // compare equal when they share a target and method.
             m_Client.SetTruSurroundHDEnableCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruSurroundHDEnableCompleted);
+            if (e.Error != null)
+                sTruSurroundHDEnable.ResetGate();
         }
 
         public void SetTruSurroundLevel(int lLevel)
@@ -88,6 +89,8 @@ namespace AudioEssentials
         private void m_Client_SetTruSurroundLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetTruSurroundLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruSurroundLevelCompleted);
+            if (e.Error != null)
+                sTruSurroundLevel.ResetGate();
         }
 
         public void SetInputGain(int inputLevel)
@@ -105,6 +108,8 @@ namespace AudioEssentials
         void m_Client_SetInputGainCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetInputGainCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetInputGainCompleted);
+            if (e.Error != null)
+                sInputGain.ResetGate();
         }
 
         public void SetOutputGain(int inputLevel)
@@ -122,6 +127,8 @@ namespace AudioEssentials
         void m_Client_SetOutputGainCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetOutputGainCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetOutputGainCompleted);
+            if (e.Error != null)
+                sOutputGain.ResetGate();
         }
 
         public void SetBypassGain(int inputLevel)
@@ -139,6 +146,8 @@ namespace AudioEssentials
         void m_Client_SetBypassGainCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetBypassGainCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetBypassGainCompleted);
+            if (e.Error != null)
+                sBypassGain.ResetGate();
         }
 
         public void SetHeadroomGain(int inputLevel)
@@ -158,6 +167,8 @@ namespace AudioEssentials
         void m_Client_SetHeadroomGainCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetHeadroomGainCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetHeadroomGainCompleted);
+            if (e.Error != null)
+                sHeadroomGain.ResetGate();
         }
 
         public void SetInputMode(KSTruSurroundHD_InputMode inputMode)
@@ -176,6 +187,8 @@ namespace AudioEssentials
         void m_Client_SetInputModeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetInputModeCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetInputModeCompleted);
+            if (e.Error != null)
+                sInputMode.ResetGate();
         }
 
         public void SetOutputMode(KSTruSurroundHD_OutputMode outputMode)
@@ -193,6 +206,8 @@ namespace AudioEssentials
         void m_Client_SetOutputModeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetOutputModeCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetOutputModeCompleted);
+            if (e.Error != null)
+                sOutputMode.ResetGate();
         }
 
         public void SetDefinitionFrontLevel(int lVal)
@@ -210,6 +225,8 @@ namespace AudioEssentials
         void m_Client_SetDefinitionFrontEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetDefinitionFrontLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDefinitionFrontEnableCompleted);
+            if (e.Error != null)
+                sDefinitionFrontLevel.ResetGate();
         }
 
         public void SetTruBassLevel(int lLevel)
@@ -229,6 +246,8 @@ namespace AudioEssentials
         void m_Client_SetTruBassFrontLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetTruBassFrontLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruBassFrontLevelCompleted);
+            if (e.Error != null)
+                sTruBassLevel.ResetGate();
         }
 
         public void SetTruBassSpeakerSize(KSTruBassSize speakerSize)
@@ -248,6 +267,8 @@ namespace AudioEssentials
         void m_Client_SetTruBassFrontSpeakerSizeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetTruBassFrontSpeakerSizeCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetTruBassFrontSpeakerSizeCompleted);
+            if (e.Error != null)
+                sTruBassSpeakerSize.ResetGate();
         }
 
         public void SetDialogClarityLevel(int lVal)
@@ -267,6 +288,8 @@ namespace AudioEssentials
         void m_Client_SetDialogClarityLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             m_Client.SetDialogClarityLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDialogClarityLevelCompleted);
+            if (e.Error != null)
+                sDialogClarityLevel.ResetGate();
         }
 
     }

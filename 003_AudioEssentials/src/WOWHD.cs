@@ -118,12 +118,14 @@ namespace AudioEssentials
         }
 
         /// <summary>
-        /// This only detaches itself, and the event arguments, including any error, are not
-        /// examined.
+        /// This detaches itself, and on an error resets the gate so the same value is sent
+        /// again.
         /// </summary>
         private void m_client_SetWOWEnableCompleted(object sender, SetWOWEnableCompletedEventArgs e)
         {
             m_client.SetWOWEnableCompleted -= new EventHandler<SetWOWEnableCompletedEventArgs>(m_client_SetWOWEnableCompleted);
+            if (e.Error != null)
+                sWOWEnable.ResetGate();
 
         }
 
@@ -153,6 +155,8 @@ namespace AudioEssentials
         private void m_client_SetModeCompleted(object sender, SetModeCompletedEventArgs e)
         {
             m_client.SetModeCompleted -= new EventHandler<SetModeCompletedEventArgs>(m_client_SetModeCompleted);
+            if (e.Error != null)
+                sWOWMode.ResetGate();
         }
 
 
@@ -173,6 +177,8 @@ namespace AudioEssentials
         private void m_client_SetHighBitrateCompleted(object sender, SetHighBitrateCompletedEventArgs e)
         {
             m_client.SetHighBitrateCompleted -= new EventHandler<SetHighBitrateCompletedEventArgs>(m_client_SetHighBitrateCompleted);
+            if (e.Error != null)
+                sHighBitrate.ResetGate();
         }
 
         /// <summary>
@@ -195,6 +201,8 @@ namespace AudioEssentials
         private void m_client_SetSpaceControlCompleted(object sender, SetSpaceControlCompletedEventArgs e)
         {
             m_client.SetSpaceControlCompleted -= new EventHandler<SetSpaceControlCompletedEventArgs>(m_client_SetSpaceControlCompleted);
+            if (e.Error != null)
+                sSpaceControl.ResetGate();
         }
 
         public void SetCenterControl(int centerLevel)
@@ -212,6 +220,8 @@ namespace AudioEssentials
         private void m_client_SetCenterControlCompleted(object sender, SetCenterControlCompletedEventArgs e)
         {
             m_client.SetCenterControlCompleted -= new EventHandler<SetCenterControlCompletedEventArgs>(m_client_SetCenterControlCompleted);
+            if (e.Error != null)
+                sCenterControl.ResetGate();
         }
 
         public void SetFocusControl(int focusLevel)
@@ -229,6 +239,8 @@ namespace AudioEssentials
         private void m_client_SetFocusControlCompleted(object sender, SetFocusControlCompletedEventArgs e)
         {
             m_client.SetFocusControlCompleted -= new EventHandler<SetFocusControlCompletedEventArgs>(m_client_SetFocusControlCompleted);
+            if (e.Error != null)
+                sFocusControl.ResetGate();
         }
 
         /// <summary>
@@ -251,6 +263,8 @@ namespace AudioEssentials
         private void m_client_SetLimiterEnableCompleted(object sender, SetLimiterEnableCompletedEventArgs e)
         {
             m_client.SetLimiterEnableCompleted -= new EventHandler<SetLimiterEnableCompletedEventArgs>(m_client_SetLimiterEnableCompleted);
+            if (e.Error != null)
+                sLimiterEnable.ResetGate();
         }
 
         public void SetLimiterControl(int limiterLevel)
@@ -269,6 +283,8 @@ namespace AudioEssentials
         private void m_client_SetLimiterControlCompleted(object sender, SetLimiterControlCompletedEventArgs e)
         {
             m_client.SetLimiterControlCompleted -= new EventHandler<SetLimiterControlCompletedEventArgs>(m_client_SetLimiterControlCompleted);
+            if (e.Error != null)
+                sLimiterControl.ResetGate();
 
         }
 
@@ -293,6 +309,8 @@ namespace AudioEssentials
         private void m_client_SetTruBassEnableCompleted(object sender, SetTruBassEnableCompletedEventArgs e)
         {
             m_client.SetTruBassEnableCompleted -= new EventHandler<SetTruBassEnableCompletedEventArgs>(m_client_SetTruBassEnableCompleted);
+            if (e.Error != null)
+                sTruBassEnable.ResetGate();
         }
 
         public void SetTruBassLevel(int Level)
@@ -312,6 +330,8 @@ namespace AudioEssentials
         private void m_client_SetTruBassLevelCompleted(object sender, SetTruBassLevelCompletedEventArgs e)
         {
             m_client.SetTruBassLevelCompleted -= new EventHandler<SetTruBassLevelCompletedEventArgs>(m_client_SetTruBassLevelCompleted);
+            if (e.Error != null)
+                sTruBassLevel.ResetGate();
         }
 
         public void SetTruBassSpeakerSize(KSTruBassSize speakerSize)
@@ -330,6 +350,8 @@ namespace AudioEssentials
         private void m_client_SetTruBassSpeakerSizeCompleted(object sender, SetTruBassSpeakerSizeCompletedEventArgs e)
         {
             m_client.SetTruBassSpeakerSizeCompleted -= new EventHandler<SetTruBassSpeakerSizeCompletedEventArgs>(m_client_SetTruBassSpeakerSizeCompleted);
+            if (e.Error != null)
+                sTruBassSpeakerSize.ResetGate();
 
         }
 
@@ -353,6 +375,8 @@ namespace AudioEssentials
         private void m_client_SetDefinitionLevelCompleted(object sender, SetDefinitionLevelCompletedEventArgs e)
         {
             m_client.SetDefinitionLevelCompleted -= new EventHandler<SetDefinitionLevelCompletedEventArgs>(m_client_SetDefinitionLevelCompleted);
+            if (e.Error != null)
+                sDefinitionLevel.ResetGate();
 
         }
     }
