@@ -56,6 +56,15 @@ namespace AudioEssentials
         }
 
         /// <summary>
+        /// Releases the service client when this session's object is dropped; the session is closed
+        /// by then, so nothing still in flight is wanted.
+        /// </summary>
+        public void Close()
+        {
+            m_Client.Abort();
+        }
+
+        /// <summary>
         /// Sends nothing if the value matches the last one recorded. The other setters below follow
         /// the same steps.
         /// </summary>

@@ -23,6 +23,15 @@ namespace AudioEssentials
 		private AudioEssentials.RALMERIAHPWCF.CSIIHPClient m_Client;
 
 		/// <summary>
+		/// Releases the service client when this session's object is dropped; the session is closed
+		/// by then, so nothing still in flight is wanted.
+		/// </summary>
+		public void Close()
+		{
+			m_Client.Abort();
+		}
+
+		/// <summary>
 		/// Each setting keeps its own DSPSettingMgr holding the last value sent, which keeps
 		/// repeated calls from reaching the service.
 		/// </summary>

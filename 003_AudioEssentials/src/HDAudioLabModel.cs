@@ -265,6 +265,16 @@ namespace AudioEssentials
         {
             if (token != 0)
             {
+                // The last session's objects are dropped here, so their clients are released.
+                m_Global.Close();
+                if (m_WOWHD != null)
+                {
+                    m_WOWHD.Close();
+                    m_TruSurround.Close();
+                    m_CSII.Close();
+                    m_CSIIHP.Close();
+                    m_TruVolume.Close();
+                }
                 m_Global = new SRSGlobal(token);
                 m_WOWHD = new WOWHD(token);
                 m_TruSurround = new TruSurround(token);

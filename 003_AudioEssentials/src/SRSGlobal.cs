@@ -38,6 +38,15 @@ namespace AudioEssentials
         }
 
         /// <summary>
+        /// Releases the service client when this session's object is dropped; the session is closed
+        /// by then, so nothing still in flight is wanted.
+        /// </summary>
+        public void Close()
+        {
+            m_Client.Abort();
+        }
+
+        /// <summary>
         /// This is to set the WOW state. If you want to use the global on/off,
         /// call this function. 
         /// </summary>

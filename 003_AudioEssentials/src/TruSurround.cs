@@ -42,6 +42,15 @@ namespace AudioEssentials
             m_Client = new TruSurroundServiceClient();
             AudioSession = audioSession;            
         }
+
+        /// <summary>
+        /// Releases the service client when this session's object is dropped; the session is closed
+        /// by then, so nothing still in flight is wanted.
+        /// </summary>
+        public void Close()
+        {
+            m_Client.Abort();
+        }
         public void SetTruSurroundHDEnable(bool bEnable)
         {
             // A repeated value returns here without any service traffic. Sliders can raise the

@@ -24,6 +24,15 @@ namespace AudioEssentials
         }
 
         /// <summary>
+        /// Releases the service client when this session's object is dropped; the session is closed
+        /// by then, so nothing still in flight is wanted.
+        /// </summary>
+        public void Close()
+        {
+            m_Client.Abort();
+        }
+
+        /// <summary>
         /// Enable/Disable TruVolume processing
         /// </summary>
         /// <param name="bEnable">True to enable TruVolume, False to disable TruVolume</param>

@@ -88,6 +88,15 @@ namespace AudioEssentials
         }
 
         /// <summary>
+        /// Releases the service client when this session's object is dropped; the session is closed
+        /// by then, so nothing still in flight is wanted.
+        /// </summary>
+        public void Close()
+        {
+            m_client.Abort();
+        }
+
+        /// <summary>
         /// This will set WOW enable function
         /// </summary>
         /// <param name="bEnable"></param>
