@@ -5,7 +5,11 @@ namespace AudioEssentials.Helpers
 {
     class DSPSettingMgrGlobal
     {
-        public static List<IDSPSettingMgr> sm_ObjectList = new List<IDSPSettingMgr>();
+        /// <summary>
+        /// Weak, so the list keeps no instance alive; locked on itself, since instances come and
+        /// go (the finalizer too) on other threads.
+        /// </summary>
+        public static List<WeakReference> sm_ObjectList = new List<WeakReference>();
     }
     public class DSPSettingMgr<T> : IDSPSettingMgr
     {
@@ -16,15 +20,20 @@ namespace AudioEssentials.Helpers
         /// </summary>
         public static void ResetAllGates()
         {
-            foreach (IDSPSettingMgr obj in DSPSettingMgrGlobal.sm_ObjectList)
+            lock (DSPSettingMgrGlobal.sm_ObjectList)
             {
-                obj.ResetGate();
+                foreach (WeakReference reference in DSPSettingMgrGlobal.sm_ObjectList)
+                {
+                    IDSPSettingMgr obj = reference.Target as IDSPSettingMgr;
+                    if (obj != null)
+                        obj.ResetGate();
+                }
             }
         }
         public DSPSettingMgr()
-        { DSPSettingMgrGlobal.sm_ObjectList.Add(this); }
+        { lock (DSPSettingMgrGlobal.sm_ObjectList) DSPSettingMgrGlobal.sm_ObjectList.Add(new WeakReference(this)); }
         ~DSPSettingMgr()
-        { DSPSettingMgrGlobal.sm_ObjectList.Remove(this); }
+        { lock (DSPSettingMgrGlobal.sm_ObjectList) DSPSettingMgrGlobal.sm_ObjectList.RemoveAll(reference => !reference.IsAlive); }
         public T Value
         {
             set { val = value; bAccessed = true; }
