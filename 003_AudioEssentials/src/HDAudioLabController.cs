@@ -829,7 +829,11 @@ namespace AudioEssentials
                         bManualActivation = true;
                     }
                 }
+                srs.Close();
             }
+            if (prilaLio != null)
+                prilaLio.Close();
+            software.Close();
 
             return bManualActivation;
         }
