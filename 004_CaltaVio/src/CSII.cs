@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 
 namespace CaltaVio
 {
@@ -53,13 +54,15 @@ namespace CaltaVio
 			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
 		}
 		/// <summary>
-		/// Only drops the reference; the COM object is released when the runtime collects it, not
-		/// at this point.
+		/// Releases the COM object and drops the reference, so the driver handle goes at this
+		/// point.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
+			if (gsm_Object != null && Marshal.IsComObject(gsm_Object))
+				Marshal.ReleaseComObject(gsm_Object);
 			gsm_Object = null;
 			Debug.WriteLine("CSII Destroy Interface");
 		}

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 
 namespace CaltaVio
 {
@@ -56,13 +57,15 @@ namespace CaltaVio
 			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
 		}
 		/// <summary>
-		/// Clears only this class's reference; the driver handle itself goes when the COM object is
-		/// collected.
+		/// Releases and clears only this class's COM object, so its driver handle goes at this
+		/// point.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
+			if (gsm_Object != null && Marshal.IsComObject(gsm_Object))
+				Marshal.ReleaseComObject(gsm_Object);
 			gsm_Object = null;
 			Debug.WriteLine("CircleSurround2 Destroy Interface");
 		}

@@ -72,9 +72,13 @@ namespace CaltaVio
 		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
+			if (gsm_Object != null && Marshal.IsComObject(gsm_Object))
+				Marshal.ReleaseComObject(gsm_Object);
 			gsm_Object = null;
 			// Both references must be cleared, or device calls would keep using a handle the
 			// driver wanted released.
+			if (gsm_Object2 != null && Marshal.IsComObject(gsm_Object2))
+				Marshal.ReleaseComObject(gsm_Object2);
 			gsm_Object2 = null;
 			Debug.WriteLine("SRSGlobal Destroy Interface");
 		}

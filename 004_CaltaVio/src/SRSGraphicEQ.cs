@@ -1,6 +1,7 @@
 using System.ServiceModel;
 using System.Runtime.CompilerServices;
 using SRSDSPProxyLib;
+using System.Runtime.InteropServices;
 
 namespace CaltaVio
 {
@@ -47,6 +48,8 @@ namespace CaltaVio
 		{
 			// Dropping the reference lets the next call build a fresh component once the driver
 			// has been released.
+			if (gsm_Object != null && Marshal.IsComObject(gsm_Object))
+				Marshal.ReleaseComObject(gsm_Object);
 			gsm_Object = null;
 		}
 

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 
 namespace CaltaVio
 {
@@ -51,12 +52,15 @@ namespace CaltaVio
 			controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
 		}
 		/// <summary>
-		/// Drops only the reference; the next call through the property creates a fresh object.
+		/// Releases the COM object and drops the reference; the next call through the property
+		/// creates a fresh object.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		static void controllerInterface_event_NeedsDriverRelease()
 		{
 			// destroy interface
+			if (gsm_Object != null && Marshal.IsComObject(gsm_Object))
+				Marshal.ReleaseComObject(gsm_Object);
 			gsm_Object = null;
 			Debug.WriteLine("TruSurround Destroy Interface");
 		}

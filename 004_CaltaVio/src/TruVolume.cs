@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 
 namespace CaltaVio
@@ -42,6 +43,8 @@ namespace CaltaVio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         static void controllerInterface_event_NeedsDriverRelease()
         {
+            if (gsm_Object != null && Marshal.IsComObject(gsm_Object))
+                Marshal.ReleaseComObject(gsm_Object);
             gsm_Object = null;
         }
         #endregion construction

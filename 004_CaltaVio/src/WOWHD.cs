@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 
 namespace CaltaVio
@@ -23,6 +24,8 @@ namespace CaltaVio
         {
             // Clearing the shared reference makes the next call create a new COM object after the
             // driver handles are released.
+            if (gsm_Object != null && Marshal.IsComObject(gsm_Object))
+                Marshal.ReleaseComObject(gsm_Object);
             gsm_Object = null;
         }
 
