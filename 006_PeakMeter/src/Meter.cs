@@ -15,6 +15,7 @@ namespace PeakMeter
         private const int numControls = 15; // number of elements per column 
 
         private SRSGlobal m_meterGlobalObj = null; // used to query meterlevel
+        private readonly object m_meterLock = new object(); // guards m_meterGlobalObj between ticks and StopAnimation
 
         #region Interop threads
 
@@ -88,7 +89,8 @@ namespace PeakMeter
         {
             m_Timer.Stop();
 
-            m_meterGlobalObj = null;
+            lock (m_meterLock)
+                m_meterGlobalObj = null;
 
             UpdateUIElements(0, 0);
         }
@@ -99,28 +101,31 @@ namespace PeakMeter
             Int32[] peakValue = new Int32[8];
 
             // The driver object is created lazily on the first tick and again after StopAnimation
-            // clears it.
-            if (m_meterGlobalObj == null)
+            // clears it; ticks that overlap take turns.
+            lock (m_meterLock)
             {
-                m_meterGlobalObj = new SRSGlobalClass();
+                if (m_meterGlobalObj == null)
+                {
+                    m_meterGlobalObj = new SRSGlobalClass();
 
-                ISRSDriverSelect driver = (ISRSDriverSelect)m_meterGlobalObj;
-                // The driver product is selected by the AEDriver type's GUID before any level
-                // query.
-                Guid driverGuid = typeof(SRSDSPProxyLib.AEDriver).GUID;
-                driver.SetDriverProduct(ref driverGuid);
-            }
+                    ISRSDriverSelect driver = (ISRSDriverSelect)m_meterGlobalObj;
+                    // The driver product is selected by the AEDriver type's GUID before any level
+                    // query.
+                    Guid driverGuid = typeof(SRSDSPProxyLib.AEDriver).GUID;
+                    driver.SetDriverProduct(ref driverGuid);
+                }
 
-            try
-            {
-                // If the query throws, peakValue stays all zero and both columns drop to no
-                // visible segments.
-                m_meterGlobalObj.GetPeakMeter(peakValue);
-            }
-            catch (Exception)
-            {
+                try
+                {
+                    // If the query throws, peakValue stays all zero and both columns drop to no
+                    // visible segments.
+                    m_meterGlobalObj.GetPeakMeter(peakValue);
+                }
+                catch (Exception)
+                {
 
-                // do nothing
+                    // do nothing
+                }
             }
 
 
@@ -136,6 +141,10 @@ namespace PeakMeter
 
         void m_PeakMeterThread_event_NewMeterLevel(Int32[] PeakValue)
         {
+            // A tick still under way when StopAnimation ran shows nothing.
+            if (!m_Timer.Enabled)
+                return;
+
             int leftValue = PeakValue[0];
             // Multiply before dividing so integer division keeps precision. 0..32767 maps to 0..15
             // segments, e.g. 16384 * 15 / 32767 = 7.
