@@ -18,9 +18,7 @@ namespace SydaLor
         {
             m_controller = controller;
             InitializeModel();
-            int count = 0;
-            this.m_deviceList.GetCount(out count);
-            device_count = count;
+            this.m_deviceList.GetCount(out device_count);
         }
 
         public void RefreshDeviceList()
