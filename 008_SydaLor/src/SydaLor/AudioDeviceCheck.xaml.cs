@@ -197,13 +197,13 @@ namespace SydaLor
         {
             m_DeviceIdleTimer.Start();
             explainer_Canvas.Visibility = Visibility.Visible;
-            sb_Explainer.Seek(new TimeSpan(0));
+            sb_Explainer.Seek(TimeSpan.Zero);
             sb_Explainer.Begin();
         }
 
         private void explainer_Completed(object sender, EventArgs e)
         {
-            sb_Explainer.Seek(new TimeSpan(0));
+            sb_Explainer.Seek(TimeSpan.Zero);
             sb_Explainer.Begin();
         }
 

@@ -54,7 +54,7 @@ namespace SydaLor
         private void readyTest_Completed(object sender, System.EventArgs e)
         {
             // Rewind so every test plays from the start of the track.
-            this.TestTrack_mp3.Position = TimeSpan.FromTicks(0L);
+            this.TestTrack_mp3.Position = TimeSpan.Zero;
             this.TestTrack_mp3.Play();
             Storyboard board = (Storyboard)Resources["ReadyTest"];
             board.Completed -= new EventHandler(readyTest_Completed);
@@ -80,7 +80,7 @@ namespace SydaLor
         private void speakerSound_Completed(object sender, System.EventArgs e)
         {
             Storyboard board = (Storyboard)Resources["SpeakerSound"];
-            board.Seek(TimeSpan.FromTicks(0L));
+            board.Seek(TimeSpan.Zero);
             board.Begin();
         }
 
