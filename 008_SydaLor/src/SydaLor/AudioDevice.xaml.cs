@@ -36,9 +36,9 @@ namespace SydaLor
         {
             get
             {
-                string device;
-                m_device.GetFriendlyDeviceName(out device);
-                return device;
+                string name;
+                m_device.GetFriendlyDeviceName(out name);
+                return name;
             }
         }
 
@@ -46,9 +46,9 @@ namespace SydaLor
         {
             get
             {
-                string device;
-                m_device.GetDeviceName(out device);
-                return device;
+                string name;
+                m_device.GetDeviceName(out name);
+                return name;
             }
         }
 
