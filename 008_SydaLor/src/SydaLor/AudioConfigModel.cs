@@ -92,7 +92,7 @@ namespace SydaLor
             var software = currentuser.OpenSubKey("Software",true);
             var srslabs = software.CreateSubKey("SRS Labs");
 
-            Microsoft.Win32.RegistryKey soft;
+            Microsoft.Win32.RegistryKey appKey;
             string appDir;
             App app = (App)Application.Current;
             if (app.ProductType == AP_ProductType.AP_ProductType_Essentials)
@@ -107,12 +107,12 @@ namespace SydaLor
             else
                 appDir = "SRS Audio Essentials";
 
-            soft = srslabs.OpenSubKey(appDir, true);
+            appKey = srslabs.OpenSubKey(appDir, true);
 
-            if (soft != null)
+            if (appKey != null)
             {
-                soft.SetValue("defaultAudioDevice", device.DeviceName);
-                soft.Close();
+                appKey.SetValue("defaultAudioDevice", device.DeviceName);
+                appKey.Close();
             }
             srslabs.Close();
             software.Close();
