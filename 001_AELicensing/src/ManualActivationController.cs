@@ -150,7 +150,7 @@ namespace AELicensing
                 m_responseCode = (responseCode.Length == 0) ? m_model.ResponseCode : responseCode;
                 PromptClearManualActivation dlg = new PromptClearManualActivation();
                 // Making the wizard the owner keeps the prompt in front of it.
-                dlg.Owner = (Window)this.m_view;
+                dlg.Owner = this.m_view;
                    dlg.ShowDialog();
                     if (dlg.bClickedYes)
                     {
