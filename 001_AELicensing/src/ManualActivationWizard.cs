@@ -220,10 +220,8 @@ namespace AELicensing
             String sEVal = "Fabrikam Audio Essentials activation request\r\n\r\n";
             sEVal += string.Format("Activation ID: {0}\r\nManual Activation Request Code: {1}",
                 rActID.Text.Split('/')[1], rReqCode.Text);
-            StringBuilder sData = new StringBuilder();
-            sData.Append(sEVal);
             TextWriter tw = new StreamWriter(filename);
-            tw.Write(sData.ToString());
+            tw.Write(sEVal);
             // close the stream
             tw.Flush();
             tw.Close();
@@ -241,8 +239,7 @@ namespace AELicensing
 
             if (dlg.FileName != "")
             {
-                String filename = dlg.FileName;
-                SaveToFile(filename);
+                SaveToFile(dlg.FileName);
                 System.Windows.Forms.DialogResult dlgResult;
 
                 dlgResult = System.Windows.Forms.MessageBox.Show("Please email the saved text file to Fabrikam Customer Service. " +
