@@ -34,8 +34,7 @@ namespace AutoUpdateCheck
                 reader.XmlResolver = null;
                 while (reader.Read())
                 {
-                    XmlNodeType nType = reader.NodeType;
-                    if (nType == XmlNodeType.Element)
+                    if (reader.NodeType == XmlNodeType.Element)
                     {
                         // Only attributes are read, from any element, so a later element carrying
                         // the same attribute name overwrites an earlier value.
