@@ -52,7 +52,7 @@ namespace AutoUpdateCheck
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any read or parse failure resets both values, so a partial read never leaves one
                 // set and the other empty.
