@@ -275,9 +275,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruSurroundHDEnable(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            bool @as = ((bool)(inValues[1]));
-            return this.BeginSetTruSurroundHDEnable(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            bool bEnable = ((bool)(inValues[1]));
+            return this.BeginSetTruSurroundHDEnable(AudioSession, bEnable, callback, asyncState);
         }
         
         private object[] OnEndSetTruSurroundHDEnable(System.IAsyncResult result) {
@@ -331,14 +331,14 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginGetTruSurroundHDEnable(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            return this.BeginGetTruSurroundHDEnable(e, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            return this.BeginGetTruSurroundHDEnable(AudioSession, callback, asyncState);
         }
         
         private object[] OnEndGetTruSurroundHDEnable(System.IAsyncResult result) {
-            bool e = this.EndGetTruSurroundHDEnable(result);
+            bool retVal = this.EndGetTruSurroundHDEnable(result);
             return new object[] {
-                    e};
+                    retVal};
         }
         
         private void OnGetTruSurroundHDEnableCompleted(object state) {
@@ -386,9 +386,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruSurroundLevel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetTruSurroundLevel(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int lLevel = ((int)(inValues[1]));
+            return this.BeginSetTruSurroundLevel(AudioSession, lLevel, callback, asyncState);
         }
         
         private object[] OnEndSetTruSurroundLevel(System.IAsyncResult result) {
@@ -442,9 +442,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetInputGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetInputGain(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetInputGain(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetInputGain(System.IAsyncResult result) {
@@ -498,14 +498,14 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginGetInputGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            return this.BeginGetInputGain(e, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            return this.BeginGetInputGain(AudioSession, callback, asyncState);
         }
         
         private object[] OnEndGetInputGain(System.IAsyncResult result) {
-            int e = this.EndGetInputGain(result);
+            int retVal = this.EndGetInputGain(result);
             return new object[] {
-                    e};
+                    retVal};
         }
         
         private void OnGetInputGainCompleted(object state) {
@@ -553,9 +553,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetOutputGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetOutputGain(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetOutputGain(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetOutputGain(System.IAsyncResult result) {
@@ -609,14 +609,14 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginGetOutputGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            return this.BeginGetOutputGain(e, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            return this.BeginGetOutputGain(AudioSession, callback, asyncState);
         }
         
         private object[] OnEndGetOutputGain(System.IAsyncResult result) {
-            int e = this.EndGetOutputGain(result);
+            int retVal = this.EndGetOutputGain(result);
             return new object[] {
-                    e};
+                    retVal};
         }
         
         private void OnGetOutputGainCompleted(object state) {
@@ -664,9 +664,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetBypassGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetBypassGain(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetBypassGain(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetBypassGain(System.IAsyncResult result) {
@@ -720,14 +720,14 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginGetBypassGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            return this.BeginGetBypassGain(e, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            return this.BeginGetBypassGain(AudioSession, callback, asyncState);
         }
         
         private object[] OnEndGetBypassGain(System.IAsyncResult result) {
-            int e = this.EndGetBypassGain(result);
+            int retVal = this.EndGetBypassGain(result);
             return new object[] {
-                    e};
+                    retVal};
         }
         
         private void OnGetBypassGainCompleted(object state) {
@@ -775,9 +775,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetHeadroomGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetHeadroomGain(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetHeadroomGain(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetHeadroomGain(System.IAsyncResult result) {
@@ -831,14 +831,14 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginGetHeadroomGain(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            return this.BeginGetHeadroomGain(e, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            return this.BeginGetHeadroomGain(AudioSession, callback, asyncState);
         }
         
         private object[] OnEndGetHeadroomGain(System.IAsyncResult result) {
-            int e = this.EndGetHeadroomGain(result);
+            int retVal = this.EndGetHeadroomGain(result);
             return new object[] {
-                    e};
+                    retVal};
         }
         
         private void OnGetHeadroomGainCompleted(object state) {
@@ -886,9 +886,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetInputMode(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            KSTruSurroundHD_InputMode @as = ((KSTruSurroundHD_InputMode)(inValues[1]));
-            return this.BeginSetInputMode(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            KSTruSurroundHD_InputMode inputMode = ((KSTruSurroundHD_InputMode)(inValues[1]));
+            return this.BeginSetInputMode(AudioSession, inputMode, callback, asyncState);
         }
         
         private object[] OnEndSetInputMode(System.IAsyncResult result) {
@@ -942,14 +942,14 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginGetInputMode(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            return this.BeginGetInputMode(e, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            return this.BeginGetInputMode(AudioSession, callback, asyncState);
         }
         
         private object[] OnEndGetInputMode(System.IAsyncResult result) {
-            KSTruSurroundHD_InputMode e = this.EndGetInputMode(result);
+            KSTruSurroundHD_InputMode retVal = this.EndGetInputMode(result);
             return new object[] {
-                    e};
+                    retVal};
         }
         
         private void OnGetInputModeCompleted(object state) {
@@ -997,9 +997,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetOutputMode(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            KSTruSurroundHD_OutputMode @as = ((KSTruSurroundHD_OutputMode)(inValues[1]));
-            return this.BeginSetOutputMode(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            KSTruSurroundHD_OutputMode outputMode = ((KSTruSurroundHD_OutputMode)(inValues[1]));
+            return this.BeginSetOutputMode(AudioSession, outputMode, callback, asyncState);
         }
         
         private object[] OnEndSetOutputMode(System.IAsyncResult result) {
@@ -1053,9 +1053,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruBassFrontEnable(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            bool @as = ((bool)(inValues[1]));
-            return this.BeginSetTruBassFrontEnable(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            bool bEnable = ((bool)(inValues[1]));
+            return this.BeginSetTruBassFrontEnable(AudioSession, bEnable, callback, asyncState);
         }
         
         private object[] OnEndSetTruBassFrontEnable(System.IAsyncResult result) {
@@ -1109,9 +1109,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruBassFrontSpeakerSize(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            KSTruBassSize @as = ((KSTruBassSize)(inValues[1]));
-            return this.BeginSetTruBassFrontSpeakerSize(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            KSTruBassSize speakerSize = ((KSTruBassSize)(inValues[1]));
+            return this.BeginSetTruBassFrontSpeakerSize(AudioSession, speakerSize, callback, asyncState);
         }
         
         private object[] OnEndSetTruBassFrontSpeakerSize(System.IAsyncResult result) {
@@ -1165,9 +1165,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruBassFrontLevel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetTruBassFrontLevel(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetTruBassFrontLevel(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetTruBassFrontLevel(System.IAsyncResult result) {
@@ -1221,9 +1221,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruBassSubEnable(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            bool @as = ((bool)(inValues[1]));
-            return this.BeginSetTruBassSubEnable(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            bool bEnable = ((bool)(inValues[1]));
+            return this.BeginSetTruBassSubEnable(AudioSession, bEnable, callback, asyncState);
         }
         
         private object[] OnEndSetTruBassSubEnable(System.IAsyncResult result) {
@@ -1277,9 +1277,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruBassSubSpeakerSize(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            KSTruBassSize @as = ((KSTruBassSize)(inValues[1]));
-            return this.BeginSetTruBassSubSpeakerSize(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            KSTruBassSize speakerSize = ((KSTruBassSize)(inValues[1]));
+            return this.BeginSetTruBassSubSpeakerSize(AudioSession, speakerSize, callback, asyncState);
         }
         
         private object[] OnEndSetTruBassSubSpeakerSize(System.IAsyncResult result) {
@@ -1333,9 +1333,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetTruBassSubLevel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetTruBassSubLevel(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetTruBassSubLevel(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetTruBassSubLevel(System.IAsyncResult result) {
@@ -1389,9 +1389,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetDefinitionFrontEnable(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            bool @as = ((bool)(inValues[1]));
-            return this.BeginSetDefinitionFrontEnable(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            bool bEnable = ((bool)(inValues[1]));
+            return this.BeginSetDefinitionFrontEnable(AudioSession, bEnable, callback, asyncState);
         }
         
         private object[] OnEndSetDefinitionFrontEnable(System.IAsyncResult result) {
@@ -1445,9 +1445,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetDefinitionFrontLevel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetDefinitionFrontLevel(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetDefinitionFrontLevel(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetDefinitionFrontLevel(System.IAsyncResult result) {
@@ -1501,9 +1501,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetDefinitionCenterEnable(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            bool @as = ((bool)(inValues[1]));
-            return this.BeginSetDefinitionCenterEnable(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            bool bEnable = ((bool)(inValues[1]));
+            return this.BeginSetDefinitionCenterEnable(AudioSession, bEnable, callback, asyncState);
         }
         
         private object[] OnEndSetDefinitionCenterEnable(System.IAsyncResult result) {
@@ -1557,9 +1557,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetDefinitionCenterLevel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetDefinitionCenterLevel(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetDefinitionCenterLevel(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetDefinitionCenterLevel(System.IAsyncResult result) {
@@ -1613,9 +1613,9 @@ namespace AudioEssentials.NORRELIXTruSurroundWCF {
         }
         
         private System.IAsyncResult OnBeginSetDialogClarityLevel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int e = ((int)(inValues[0]));
-            int @as = ((int)(inValues[1]));
-            return this.BeginSetDialogClarityLevel(e, @as, callback, asyncState);
+            int AudioSession = ((int)(inValues[0]));
+            int inputLevel = ((int)(inValues[1]));
+            return this.BeginSetDialogClarityLevel(AudioSession, inputLevel, callback, asyncState);
         }
         
         private object[] OnEndSetDialogClarityLevel(System.IAsyncResult result) {
