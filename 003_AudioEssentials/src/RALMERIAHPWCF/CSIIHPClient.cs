@@ -201,9 +201,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetCSHeadphoneEnable(System.IAsyncResult result) {
             bool retVal = this.EndSetCSHeadphoneEnable(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetCSHeadphoneEnableCompleted(object state) {
@@ -254,10 +253,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetCSHeadphoneEnable(System.IAsyncResult result) {
             bool bEnable = this.GetDefaultValueForInitialization<bool>();
             bool retVal = this.EndGetCSHeadphoneEnable(out bEnable, result);
-            object[] objs = new object[2];
-            objs[0] = bEnable;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    bEnable,
+                    retVal};
         }
         
         private void OnGetCSHeadphoneEnableCompleted(object state) {
@@ -307,9 +305,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetInputGain(System.IAsyncResult result) {
             bool retVal = this.EndSetInputGain(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetInputGainCompleted(object state) {
@@ -360,10 +357,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetInputGain(System.IAsyncResult result) {
             int lVal = this.GetDefaultValueForInitialization<int>();
             bool retVal = this.EndGetInputGain(out lVal, result);
-            object[] objs = new object[2];
-            objs[0] = lVal;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    lVal,
+                    retVal};
         }
         
         private void OnGetInputGainCompleted(object state) {
@@ -413,9 +409,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetOutputGain(System.IAsyncResult result) {
             bool retVal = this.EndSetOutputGain(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetOutputGainCompleted(object state) {
@@ -466,10 +461,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetOutputGain(System.IAsyncResult result) {
             int lVal = this.GetDefaultValueForInitialization<int>();
             bool retVal = this.EndGetOutputGain(out lVal, result);
-            object[] objs = new object[2];
-            objs[0] = lVal;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    lVal,
+                    retVal};
         }
         
         private void OnGetOutputGainCompleted(object state) {
@@ -519,9 +513,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetBypassGain(System.IAsyncResult result) {
             bool retVal = this.EndSetBypassGain(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetBypassGainCompleted(object state) {
@@ -572,10 +565,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetBypassGain(System.IAsyncResult result) {
             int lVal = this.GetDefaultValueForInitialization<int>();
             bool retVal = this.EndGetBypassGain(out lVal, result);
-            object[] objs = new object[2];
-            objs[0] = lVal;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    lVal,
+                    retVal};
         }
         
         private void OnGetBypassGainCompleted(object state) {
@@ -625,9 +617,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetTruBassEnable(System.IAsyncResult result) {
             bool retVal = this.EndSetTruBassEnable(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetTruBassEnableCompleted(object state) {
@@ -678,10 +669,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetTruBassEnable(System.IAsyncResult result) {
             bool bEnable = this.GetDefaultValueForInitialization<bool>();
             bool retVal = this.EndGetTruBassEnable(out bEnable, result);
-            object[] objs = new object[2];
-            objs[0] = bEnable;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    bEnable,
+                    retVal};
         }
         
         private void OnGetTruBassEnableCompleted(object state) {
@@ -731,9 +721,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetDefinitionEnable(System.IAsyncResult result) {
             bool retVal = this.EndSetDefinitionEnable(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetDefinitionEnableCompleted(object state) {
@@ -784,10 +773,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetDefinitionEnable(System.IAsyncResult result) {
             bool bEnable = this.GetDefaultValueForInitialization<bool>();
             bool retVal = this.EndGetDefinitionEnable(out bEnable, result);
-            object[] objs = new object[2];
-            objs[0] = bEnable;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    bEnable,
+                    retVal};
         }
         
         private void OnGetDefinitionEnableCompleted(object state) {
@@ -837,9 +825,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetDefinitionLevel(System.IAsyncResult result) {
             bool retVal = this.EndSetDefinitionLevel(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetDefinitionLevelCompleted(object state) {
@@ -890,10 +877,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetDefinitionLevel(System.IAsyncResult result) {
             int lVal = this.GetDefaultValueForInitialization<int>();
             bool retVal = this.EndGetDefinitionLevel(out lVal, result);
-            object[] objs = new object[2];
-            objs[0] = lVal;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    lVal,
+                    retVal};
         }
         
         private void OnGetDefinitionLevelCompleted(object state) {
@@ -943,9 +929,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetFocusEnable(System.IAsyncResult result) {
             bool retVal = this.EndSetFocusEnable(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetFocusEnableCompleted(object state) {
@@ -996,10 +981,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetFocusEnable(System.IAsyncResult result) {
             bool bEnable = this.GetDefaultValueForInitialization<bool>();
             bool retVal = this.EndGetFocusEnable(out bEnable, result);
-            object[] objs = new object[2];
-            objs[0] = bEnable;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    bEnable,
+                    retVal};
         }
         
         private void OnGetFocusEnableCompleted(object state) {
@@ -1049,9 +1033,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetFocusLevel(System.IAsyncResult result) {
             bool retVal = this.EndSetFocusLevel(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetFocusLevelCompleted(object state) {
@@ -1102,10 +1085,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetFocusLevel(System.IAsyncResult result) {
             int lVal = this.GetDefaultValueForInitialization<int>();
             bool retVal = this.EndGetFocusLevel(out lVal, result);
-            object[] objs = new object[2];
-            objs[0] = lVal;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    lVal,
+                    retVal};
         }
         
         private void OnGetFocusLevelCompleted(object state) {
@@ -1155,9 +1137,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetDecoderMode(System.IAsyncResult result) {
             bool retVal = this.EndSetDecoderMode(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetDecoderModeCompleted(object state) {
@@ -1208,10 +1189,9 @@ namespace AudioEssentials.RALMERIAHPWCF {
         private object[] OnEndGetDecoderMode(System.IAsyncResult result) {
             KSCSHP_CSMode mode = this.GetDefaultValueForInitialization<KSCSHP_CSMode>();
             bool retVal = this.EndGetDecoderMode(out mode, result);
-            object[] objs = new object[2];
-            objs[0] = mode;
-            objs[1] = retVal;
-            return objs;
+            return new object[] {
+                    mode,
+                    retVal};
         }
         
         private void OnGetDecoderModeCompleted(object state) {
@@ -1261,9 +1241,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetTruBassLevel(System.IAsyncResult result) {
             bool retVal = this.EndSetTruBassLevel(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetTruBassLevelCompleted(object state) {
@@ -1314,9 +1293,8 @@ namespace AudioEssentials.RALMERIAHPWCF {
         
         private object[] OnEndSetTruBassSpeakerSize(System.IAsyncResult result) {
             bool retVal = this.EndSetTruBassSpeakerSize(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         private void OnSetTruBassSpeakerSizeCompleted(object state) {
