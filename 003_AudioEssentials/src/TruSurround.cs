@@ -227,13 +227,13 @@ namespace AudioEssentials
             }
 
             sDefinitionFrontLevel.Value = lVal;
-            m_Client.SetDefinitionFrontLevelCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDefinitionFrontEnableCompleted);
+            m_Client.SetDefinitionFrontLevelCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDefinitionFrontLevelCompleted);
             m_Client.SetDefinitionFrontLevelAsync(AudioSession, lVal);
         }
 
-        void m_Client_SetDefinitionFrontEnableCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        void m_Client_SetDefinitionFrontLevelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            m_Client.SetDefinitionFrontLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDefinitionFrontEnableCompleted);
+            m_Client.SetDefinitionFrontLevelCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetDefinitionFrontLevelCompleted);
             if (e.Error != null)
                 sDefinitionFrontLevel.ResetGate();
         }
