@@ -108,15 +108,13 @@ namespace AudioEssentials
 
             sSpeakerConfig.Value = mode;
 
-            // The completion handler is named for speaker mode, but it is the one detached from
-            // SetSpeakerConfigCompleted.
-            m_Client.SetSpeakerConfigCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetSpeakerModeCompleted);
+            m_Client.SetSpeakerConfigCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetSpeakerConfigCompleted);
             m_Client.SetSpeakerConfigAsync(AudioSession, mode);
         }
 
-        void m_Client_SetSpeakerModeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        void m_Client_SetSpeakerConfigCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            m_Client.SetSpeakerConfigCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetSpeakerModeCompleted);
+            m_Client.SetSpeakerConfigCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(m_Client_SetSpeakerConfigCompleted);
             if (e.Error != null)
                 sSpeakerConfig.ResetGate();
 
