@@ -11,7 +11,7 @@ namespace CaltaVio
 		/// Shared by all service instances because the field is static; the native component is
 		/// created on first access and again after each driver release.
 		/// </summary>
-		private static SRSDSPProxyLib.SRSGraphicEQ m_AudioConfig
+		private static SRSDSPProxyLib.SRSGraphicEQ m_GraphicEQInterface
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			get
@@ -55,17 +55,17 @@ namespace CaltaVio
 
 		public void SetBand(int audioSession, int iBand, int iGain)
 		{
-			m_AudioConfig.SetBand(audioSession, iBand, iGain);
+			m_GraphicEQInterface.SetBand(audioSession, iBand, iGain);
 		}
 
 		public int GetBand(int audioSession, int iBand)
 		{
-			return m_AudioConfig.GetBand(audioSession, iBand);
+			return m_GraphicEQInterface.GetBand(audioSession, iBand);
 		}
 
 		public int SetInputGain(int audioSession, int iGain)
 		{
-			m_AudioConfig.SetInputGain(audioSession, iGain);
+			m_GraphicEQInterface.SetInputGain(audioSession, iGain);
 			return 0;
 		}
 

@@ -12,7 +12,7 @@ namespace CaltaVio
     {
         #region private members
         private static SRSDSPProxyLib.TruVolume gsm_Object = null;
-        private static SRSDSPProxyLib.TruVolume m_AudioConfig
+        private static SRSDSPProxyLib.TruVolume m_TruVolumeInterface
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             get
@@ -54,7 +54,7 @@ namespace CaltaVio
         public void Enable(Int32 AudioSession, bool bEnable)
         {
             // The COM interface takes 1 or 0 in place of a bool.
-            m_AudioConfig.Enable(AudioSession, bEnable ? 1 : 0);
+            m_TruVolumeInterface.Enable(AudioSession, bEnable ? 1 : 0);
         }
 
         #endregion
