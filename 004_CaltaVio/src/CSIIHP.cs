@@ -29,7 +29,7 @@ namespace CaltaVio
 		/// <summary>
 		/// Created again on the first access after a release.
 		/// </summary>
-		static SRSDSPProxyLib.SRSCSHeadphone m_CSIIInterface
+		static SRSDSPProxyLib.SRSCSHeadphone m_CSHeadphoneInterface
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			get
@@ -76,7 +76,7 @@ namespace CaltaVio
 		public bool SetCSHeadphoneEnable(int AudioSession, bool bEnable)
 		{
 			// The driver takes an int flag, so true is sent as 1 and false as 0.
-			m_CSIIInterface.SetCSHeadphoneEnable(AudioSession, bEnable ? 1 : 0);
+			m_CSHeadphoneInterface.SetCSHeadphoneEnable(AudioSession, bEnable ? 1 : 0);
 
 			// Like every other setter, true once the driver call returns; a driver failure reaches
 			// the caller as an exception.
@@ -88,7 +88,7 @@ namespace CaltaVio
 		{
 			int bFlag = 0;
 
-			m_CSIIInterface.GetCSHeadphoneEnable(AudioSession, out bFlag);
+			m_CSHeadphoneInterface.GetCSHeadphoneEnable(AudioSession, out bFlag);
 
 			// Only a flag of exactly 1 means enabled.
 			bEnable = ( bFlag == 1 ? true : false);
@@ -100,7 +100,7 @@ namespace CaltaVio
 
 		public bool SetInputGain(int AudioSession, int lVal)
 		{
-			m_CSIIInterface.SetInputGain(AudioSession, lVal);
+			m_CSHeadphoneInterface.SetInputGain(AudioSession, lVal);
 
 			return true;
 		}
@@ -108,7 +108,7 @@ namespace CaltaVio
 
 		public bool GetInputGain(int AudioSession, out int iVal)
 		{
-			m_CSIIInterface.GetInputGain(AudioSession, out iVal);
+			m_CSHeadphoneInterface.GetInputGain(AudioSession, out iVal);
 
 			return true;
 		}
@@ -116,7 +116,7 @@ namespace CaltaVio
 
 		public bool SetOutputGain(int AudioSession, int lVal)
 		{
-			m_CSIIInterface.SetOutputGain(AudioSession, lVal);
+			m_CSHeadphoneInterface.SetOutputGain(AudioSession, lVal);
 
 			return true;
 		}
@@ -124,7 +124,7 @@ namespace CaltaVio
 
 		public bool GetOutputGain(int AudioSession, out int lVal)
 		{
-			m_CSIIInterface.GetOutputGain(AudioSession, out lVal);
+			m_CSHeadphoneInterface.GetOutputGain(AudioSession, out lVal);
 
 			return true;
 		}
@@ -132,21 +132,21 @@ namespace CaltaVio
 
 		public bool SetBypassGain(int AudioSession, int lVal)
 		{
-			m_CSIIInterface.SetBypassGain(AudioSession, lVal);
+			m_CSHeadphoneInterface.SetBypassGain(AudioSession, lVal);
 
 			return true;
 		}
 
 		public bool GetBypassGain(int AudioSession, out int lVal)
 		{
-			m_CSIIInterface.GetBypassGain(AudioSession, out lVal);
+			m_CSHeadphoneInterface.GetBypassGain(AudioSession, out lVal);
 
 			return true;
 		}
 
 		public bool SetTruBassEnable(int AudioSession, bool bEnable)
 		{
-			m_CSIIInterface.SetTruBassEnable(AudioSession, bEnable ? 1 : 0);
+			m_CSHeadphoneInterface.SetTruBassEnable(AudioSession, bEnable ? 1 : 0);
 
 			return true;
 		}
@@ -156,7 +156,7 @@ namespace CaltaVio
 		{
 			int bFlag = 0;
 
-			m_CSIIInterface.GetTruBassEnable(AudioSession, out bFlag);
+			m_CSHeadphoneInterface.GetTruBassEnable(AudioSession, out bFlag);
 
 			bEnable = ( bFlag == 1 ? true : false);
 
@@ -165,7 +165,7 @@ namespace CaltaVio
 
 		public bool SetDefinitionEnable(int AudioSession, bool bEnable)
 		{
-			m_CSIIInterface.SetDefinitionEnable(AudioSession, bEnable ? 1 : 0);
+			m_CSHeadphoneInterface.SetDefinitionEnable(AudioSession, bEnable ? 1 : 0);
 
 			return true;
 		}
@@ -175,7 +175,7 @@ namespace CaltaVio
 		{
 			int bFlag = 0;
 
-			m_CSIIInterface.GetDefinitionEnable(AudioSession, out bFlag);
+			m_CSHeadphoneInterface.GetDefinitionEnable(AudioSession, out bFlag);
 
 			bEnable = (bFlag == 1 ? true : false);
 
@@ -184,21 +184,21 @@ namespace CaltaVio
 
 		public bool SetDefinitionLevel(int AudioSession, int lVal)
 		{
-			m_CSIIInterface.SetDefinitionLevel(AudioSession, lVal);
+			m_CSHeadphoneInterface.SetDefinitionLevel(AudioSession, lVal);
 
 			return true;
 		}
 
 		public bool GetDefinitionLevel(int AudioSession, out int lVal)
 		{
-			m_CSIIInterface.GetDefinitionLevel(AudioSession, out lVal);
+			m_CSHeadphoneInterface.GetDefinitionLevel(AudioSession, out lVal);
 
 			return true;
 		}
 
 		public bool SetFocusEnable(int AudioSession, bool bEnable)
 		{
-			m_CSIIInterface.SetFocusEnable(AudioSession, bEnable ? 1 : 0);
+			m_CSHeadphoneInterface.SetFocusEnable(AudioSession, bEnable ? 1 : 0);
 
 			return true;
 		}
@@ -207,7 +207,7 @@ namespace CaltaVio
 		{
 			int bFlag = 0;
 
-			m_CSIIInterface.GetFocusEnable(AudioSession, out bFlag);
+			m_CSHeadphoneInterface.GetFocusEnable(AudioSession, out bFlag);
 
 			bEnable = (bFlag == 1 ? true : false);
 
@@ -217,7 +217,7 @@ namespace CaltaVio
 
 		public bool SetFocusLevel(int AudioSession, int lVal)
 		{
-			m_CSIIInterface.SetFocusLevel(AudioSession, lVal);
+			m_CSHeadphoneInterface.SetFocusLevel(AudioSession, lVal);
 
 			return true;
 		}
@@ -225,21 +225,21 @@ namespace CaltaVio
 
 		public bool GetFocusLevel(int AudioSession, out int lVal)
 		{
-			m_CSIIInterface.GetFocusLevel(AudioSession, out lVal);
+			m_CSHeadphoneInterface.GetFocusLevel(AudioSession, out lVal);
 
 			return true;
 		}
 
 		public bool SetDecoderMode(int AudioSession, SRSDSPProxyLib.KSCSHP_CSMode mode)
 		{
-			m_CSIIInterface.SetDecoderMode(AudioSession, mode);
+			m_CSHeadphoneInterface.SetDecoderMode(AudioSession, mode);
 
 			return true;
 		}
 
 		public bool GetDecoderMode(int AudioSession, out SRSDSPProxyLib.KSCSHP_CSMode mode)
 		{
-			m_CSIIInterface.GetDecoderMode(AudioSession, out mode);
+			m_CSHeadphoneInterface.GetDecoderMode(AudioSession, out mode);
 
 			return true;
 		}
@@ -248,7 +248,7 @@ namespace CaltaVio
 		{
 			// Level and speaker size are reached through the TruBass interface of the headphone
 			// object; the cast throws if that interface is not implemented.
-			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSIIInterface;
+			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSHeadphoneInterface;
 
 			tb.SetLevel(AudioSession, lVal);
 
@@ -258,7 +258,7 @@ namespace CaltaVio
 
 		public bool SetTruBassSpeakerSize(int AudioSession, SRSDSPProxyLib.KSTruBassSize speakerSize)
 		{
-			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSIIInterface;
+			SRSDSPProxyLib.ISRSTruBass tb = (SRSDSPProxyLib.ISRSTruBass)m_CSHeadphoneInterface;
 
 			tb.SetSpeakerSize(AudioSession, speakerSize);
 
