@@ -111,7 +111,7 @@ namespace CaltaVio
 
 		public void SetSpeakerGeometry(int audioSession, SRSDSPProxyLib.SRS_SPEAKER_GEOMETRY geometry)
 		{
-			m_SRSGlobal.SetSpeakerGeometry(audioSession, (SRSDSPProxyLib.SRS_SPEAKER_GEOMETRY)geometry);
+			m_SRSGlobal.SetSpeakerGeometry(audioSession, geometry);
 		}
 
 
