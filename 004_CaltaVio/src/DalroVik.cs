@@ -191,9 +191,7 @@ namespace CaltaVio {
         /// </summary>
         public void GetVersion(out int major, out int minor, out int revision, out int build)
         {
-            Assembly assembly = Assembly.GetExecutingAssembly();
-            AssemblyName an = assembly.GetName();
-            Version v = an.Version;
+            Version v = Assembly.GetExecutingAssembly().GetName().Version;
             major = v.Major;
             minor = v.Minor;
             build = v.Build;

@@ -221,14 +221,12 @@ namespace CaltaVio
 		{
 			// The property access may create the configuration object and set its driver product
 			// before the call.
-			var cfg = m_AudioConfig;
-			cfg.SetActiveDevice2(audioSession, DeviceName);
+			m_AudioConfig.SetActiveDevice2(audioSession, DeviceName);
 		}
 
 		public new void SetSRSAsDefaultAudioDevice(int audioSession)
 		{
-			var cfg = m_AudioConfig;
-			cfg.DefaultToSRSSoundDevice2(audioSession);
+			m_AudioConfig.DefaultToSRSSoundDevice2(audioSession);
 		}
 	}
 }

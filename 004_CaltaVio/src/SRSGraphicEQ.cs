@@ -16,18 +16,15 @@ namespace CaltaVio
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			get
 			{
-				bool flag = gsm_Object != null;
-				SRSDSPProxyLib.SRSGraphicEQ originalInterface;
-				if (flag)
+				if (gsm_Object != null)
 				{
-					originalInterface = gsm_Object;
+					return gsm_Object;
 				}
 				else
 				{
 					gsm_Object = new SRSGraphicEQClass();
-					originalInterface = gsm_Object;
+					return gsm_Object;
 				}
-				return originalInterface;
 			}
 		}
 
