@@ -294,7 +294,8 @@ namespace CaltaVio
 	{
 		#region CircleSuroundIIHP Control Methods
 		/// <summary>
-		/// Returns false even when the driver call completes without error.
+		/// Returns true once the driver call completes; a driver failure reaches the caller as a
+		/// fault.
 		/// </summary>
 		[OperationContract]
 		bool SetCSHeadphoneEnable(int AudioSession, bool bEnable);
@@ -320,9 +321,6 @@ namespace CaltaVio
 		bool GetOutputGain(int AudioSession, out int lVal);
 
 
-		/// <summary>
-		/// Unlike input and output gain, this setter returns true.
-		/// </summary>
 		[OperationContract]
 		bool SetBypassGain(int AudioSession, int lVal);
 
