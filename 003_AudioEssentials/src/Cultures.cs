@@ -20,9 +20,9 @@ namespace AudioEssentials
     {
         public string culture;
         public string country;
-        public GalreTra.SupportedCultures cultureEnum;
+        public Localization.SupportedCultures cultureEnum;
 
-        public CultureLookupTable(string name, string pcountry, GalreTra.SupportedCultures pcultureEnum)
+        public CultureLookupTable(string name, string pcountry, Localization.SupportedCultures pcultureEnum)
         {
             culture = name;
             country = pcountry;
@@ -37,23 +37,23 @@ namespace AudioEssentials
         /// precede specific entries for the same language.
         /// </summary>
         private static CultureLookupTable[] table = new CultureLookupTable[]{
-            new CultureLookupTable("en", "*", GalreTra.SupportedCultures.en),
-            new CultureLookupTable("de", "*", GalreTra.SupportedCultures.de),
-            new CultureLookupTable("es", "*", GalreTra.SupportedCultures.es),
-            new CultureLookupTable("fr", "*", GalreTra.SupportedCultures.fr),
-            new CultureLookupTable("it", "*", GalreTra.SupportedCultures.it),
-            new CultureLookupTable("ja", "*", GalreTra.SupportedCultures.ja),
-            new CultureLookupTable("pt", "*", GalreTra.SupportedCultures.pt_BR),
-            new CultureLookupTable("zh", "hk", GalreTra.SupportedCultures.zh_TW),
-            new CultureLookupTable("zh", "cn", GalreTra.SupportedCultures.zh_CN),
-            new CultureLookupTable("zh", "tw", GalreTra.SupportedCultures.zh_TW),
-            new CultureLookupTable("zh", "chs", GalreTra.SupportedCultures.zh_CHS),
-            new CultureLookupTable("zh", "cht", GalreTra.SupportedCultures.zh_CHT)
+            new CultureLookupTable("en", "*", Localization.SupportedCultures.en),
+            new CultureLookupTable("de", "*", Localization.SupportedCultures.de),
+            new CultureLookupTable("es", "*", Localization.SupportedCultures.es),
+            new CultureLookupTable("fr", "*", Localization.SupportedCultures.fr),
+            new CultureLookupTable("it", "*", Localization.SupportedCultures.it),
+            new CultureLookupTable("ja", "*", Localization.SupportedCultures.ja),
+            new CultureLookupTable("pt", "*", Localization.SupportedCultures.pt_BR),
+            new CultureLookupTable("zh", "hk", Localization.SupportedCultures.zh_TW),
+            new CultureLookupTable("zh", "cn", Localization.SupportedCultures.zh_CN),
+            new CultureLookupTable("zh", "tw", Localization.SupportedCultures.zh_TW),
+            new CultureLookupTable("zh", "chs", Localization.SupportedCultures.zh_CHS),
+            new CultureLookupTable("zh", "cht", Localization.SupportedCultures.zh_CHT)
         };
         /// <summary>
-        /// Gets the GalreTra culture best fit for the current Culture.
+        /// Gets the supported culture that best fits the current Culture.
         /// </summary>
-        public static GalreTra.SupportedCultures GetCurrentCulture()
+        public static Localization.SupportedCultures GetCurrentCulture()
         {
             // Lowercased so it matches the lowercase table keys, e.g. "zh-TW" becomes "zh-tw".
             string tstr = CultureInfo.CurrentUICulture.Name.ToLower();
@@ -92,7 +92,7 @@ namespace AudioEssentials
 
             // Also returned for the invariant culture, whose name is empty, and for zh names like
             // "zh-hans" that match no listed region.
-            return GalreTra.SupportedCultures.unknown;
+            return Localization.SupportedCultures.unknown;
         }
     }
 }

@@ -17,40 +17,40 @@ namespace AudioEssentials
 
             #region Set Localized Option Text Area
 
-            GalreTra.SupportedCultures cultures = Cultures.GetCurrentCulture();
+            Localization.SupportedCultures cultures = Cultures.GetCurrentCulture();
 
             switch (cultures)
             {
                 // Neutral and region-specific codes share one canvas, as do zh_CN/zh_CHS and
                 // zh_TW/zh_CHT below.
-                case GalreTra.SupportedCultures.en:
-                case GalreTra.SupportedCultures.en_us:
+                case Localization.SupportedCultures.en:
+                case Localization.SupportedCultures.en_us:
                     canvas_en.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.de:
+                case Localization.SupportedCultures.de:
                     canvas_de.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.es:
+                case Localization.SupportedCultures.es:
                     canvas_es.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.fr:
+                case Localization.SupportedCultures.fr:
                     canvas_fr.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.it:
+                case Localization.SupportedCultures.it:
                     canvas_it.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.ja:
+                case Localization.SupportedCultures.ja:
                     canvas_ja.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.pt_BR:
+                case Localization.SupportedCultures.pt_BR:
                     canvas_pt_br.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.zh_CN:
-                case GalreTra.SupportedCultures.zh_CHS:
+                case Localization.SupportedCultures.zh_CN:
+                case Localization.SupportedCultures.zh_CHS:
                     canvas_zh_cn.Visibility = System.Windows.Visibility.Visible;
                     break;
-                case GalreTra.SupportedCultures.zh_TW:
-                case GalreTra.SupportedCultures.zh_CHT:
+                case Localization.SupportedCultures.zh_TW:
+                case Localization.SupportedCultures.zh_CHT:
                     canvas_zh_tw.Visibility = System.Windows.Visibility.Visible;
                     break;
             }

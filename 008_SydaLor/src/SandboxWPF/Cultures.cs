@@ -7,9 +7,9 @@ namespace SandboxWPF
    {
       public string culture;
       public string country;
-      public GalreTra.SupportedCultures cultureEnum;
+      public Localization.SupportedCultures cultureEnum;
 
-      public CultureLookupTable(string name, string pcountry, GalreTra.SupportedCultures pcultureEnum)
+      public CultureLookupTable(string name, string pcountry, Localization.SupportedCultures pcultureEnum)
       {
          culture = name;
          country = pcountry;
@@ -25,24 +25,24 @@ namespace SandboxWPF
       /// before a "*" entry for the same language, or it is never reached.
       /// </summary>
       static CultureLookupTable[] table = new CultureLookupTable[] { 
-         new CultureLookupTable("en", "*", GalreTra.SupportedCultures.en),
-         new CultureLookupTable("de", "*", GalreTra.SupportedCultures.de),
-         new CultureLookupTable("es", "*", GalreTra.SupportedCultures.es),
-         new CultureLookupTable("fr", "*", GalreTra.SupportedCultures.fr),
-         new CultureLookupTable("it", "*", GalreTra.SupportedCultures.it),
-         new CultureLookupTable("ja", "*", GalreTra.SupportedCultures.ja),
-         new CultureLookupTable("pt", "*", GalreTra.SupportedCultures.pt_BR),
-         new CultureLookupTable("zh", "hk", GalreTra.SupportedCultures.zh_TW),
-         new CultureLookupTable("zh", "cn", GalreTra.SupportedCultures.zh_CN),
-         new CultureLookupTable("zh", "tw", GalreTra.SupportedCultures.zh_TW),
-         new CultureLookupTable("zh", "chs", GalreTra.SupportedCultures.zh_CHS),
-         new CultureLookupTable("zh", "cht", GalreTra.SupportedCultures.zh_CHT)
+         new CultureLookupTable("en", "*", Localization.SupportedCultures.en),
+         new CultureLookupTable("de", "*", Localization.SupportedCultures.de),
+         new CultureLookupTable("es", "*", Localization.SupportedCultures.es),
+         new CultureLookupTable("fr", "*", Localization.SupportedCultures.fr),
+         new CultureLookupTable("it", "*", Localization.SupportedCultures.it),
+         new CultureLookupTable("ja", "*", Localization.SupportedCultures.ja),
+         new CultureLookupTable("pt", "*", Localization.SupportedCultures.pt_BR),
+         new CultureLookupTable("zh", "hk", Localization.SupportedCultures.zh_TW),
+         new CultureLookupTable("zh", "cn", Localization.SupportedCultures.zh_CN),
+         new CultureLookupTable("zh", "tw", Localization.SupportedCultures.zh_TW),
+         new CultureLookupTable("zh", "chs", Localization.SupportedCultures.zh_CHS),
+         new CultureLookupTable("zh", "cht", Localization.SupportedCultures.zh_CHT)
       };
       /// <summary>
       /// Lower-cases the UI culture name and splits it at the first '-'. For example, "en-US" gives
       /// "en" and "us", which matches the "en"/"*" entry and returns en.
       /// </summary>
-      public static GalreTra.SupportedCultures GetCurrentCulture()
+      public static Localization.SupportedCultures GetCurrentCulture()
       {
          string culture = CultureInfo.CurrentUICulture.Name.ToLower();
          string country = "*";
@@ -74,7 +74,7 @@ namespace SandboxWPF
             }
          }
          // Also reached for the invariant culture, whose empty name matches no entry.
-         return GalreTra.SupportedCultures.unknown;
+         return Localization.SupportedCultures.unknown;
       }
 
    }

@@ -1,7 +1,7 @@
 
 namespace AudioEssentials
 {
-    public class GalreTra
+    public class Localization
     {
         /// <summary>
         /// Supported Language Cultures

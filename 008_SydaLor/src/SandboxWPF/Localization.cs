@@ -1,6 +1,6 @@
 namespace SandboxWPF
 {
-   public class GalreTra
+   public class Localization
    {
       /// <summary>
       /// unknown (0) is returned when no table entry matches the UI culture.
