@@ -63,27 +63,27 @@ namespace AudioEssentials
             int hyphenPos = tstr.IndexOf('-');
             if (hyphenPos != -1)
             {
-                // Holds the language part despite its name, e.g. "zh" from "zh-tw"; tlang gets
-                // everything after the first hyphen.
-                tcountry = tstr.Substring(0, hyphenPos);
+                // The language part, e.g. "zh" from "zh-tw"; tcountry gets everything after the
+                // first hyphen.
+                tlang = tstr.Substring(0, hyphenPos);
                 // For a three-part name such as "zh-hant-tw" this is "hant-tw", which matches no
                 // specific zh entry.
-                tlang = tstr.Substring(hyphenPos + 1, tstr.Length - hyphenPos - 1);
+                tcountry = tstr.Substring(hyphenPos + 1, tstr.Length - hyphenPos - 1);
             }
             else
             {
                 // A name with no hyphen is a bare language; the region stays "*" and only matches
                 // "*" entries.
-                tcountry = tstr;
-                tlang = "*";
+                tlang = tstr;
+                tcountry = "*";
             }
 
             foreach (CultureLookupTable entry in table)
             {
-                if (entry.culture.Equals(tcountry))
+                if (entry.culture.Equals(tlang))
                 {
                     // A "*" entry accepts any region, so "pt-pt" also maps to pt_BR.
-                    if ((entry.country.Equals(tlang)) || (entry.country.Equals("*")))
+                    if ((entry.country.Equals(tcountry)) || (entry.country.Equals("*")))
                     {
                         return entry.cultureEnum;
                     }
