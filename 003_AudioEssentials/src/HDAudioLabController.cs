@@ -896,11 +896,11 @@ namespace AudioEssentials
                     //  Display a message about install/starting the service and offer the ability to start the service
                     //  If they say OK, call the static HDAudioLabModel method to start the service.  If they say cancel,
                     //  no point in starting the app.  Exit.
-                    NoService2 dlg2 = new NoService2();
-                    dlg2.Owner = m_view.ParentWindow.Window;
-                    dlg2.Closed += new EventHandler(dlg_Closed);
+                    NoService dlg = new NoService();
+                    dlg.Owner = m_view.ParentWindow.Window;
+                    dlg.Closed += new EventHandler(dlg_Closed);
                     DialogShowing = true;
-                    dlg2.Show();
+                    dlg.Show();
                     break;
 
                 case AP_Status.kAPS_Authorized:
@@ -988,7 +988,7 @@ namespace AudioEssentials
         void dlg_Closed(object sender, EventArgs e)
         {
             DialogShowing = false;
-            NoService2 dlg = (NoService2)sender;
+            NoService dlg = (NoService)sender;
             // Declining to start the service ends the app, because nothing can run without it.
             if (dlg.bLaunchService == false)
             {

@@ -1,6 +1,6 @@
 namespace AudioEssentials {
     
-    public partial class NoService2 : System.Windows.Window {
+    public partial class NoService : System.Windows.Window {
         
         /// <summary>
         /// Read by the caller after the dialog closes; stays false if the window is closed without
@@ -8,7 +8,7 @@ namespace AudioEssentials {
         /// </summary>
         public bool bLaunchService;
 
-        public NoService2() {
+        public NoService() {
             this.InitializeComponent();
         }
 
