@@ -30,7 +30,7 @@ namespace AudioEssentials.UI2
             InitializeComponent();
             // Wiring the internal event here means every drag passes through the 0-100 to
             // knob-step conversion before outside listeners hear about it.
-            event_internalNewKnobValue += new SliderValueEvent(InputKnob_event_internalNewKnobValue);
+            event_internalNewKnobValue += new SliderValueEvent(OutputKnob_event_internalNewKnobValue);
         }
         #endregion Constructor
 
@@ -222,7 +222,7 @@ namespace AudioEssentials.UI2
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="value"></param>
-        private void InputKnob_event_internalNewKnobValue(object sender, int value)
+        private void OutputKnob_event_internalNewKnobValue(object sender, int value)
         {
             // q is 0.03, so 0-33 gives step 0, 34-66 gives 1 and 67-99 gives 2 (99 * 0.03 = 2.97,
             // truncated to 2). Listeners are told the step before the knob is rotated.
