@@ -219,7 +219,7 @@ namespace AudioEssentials.Helpers
             int fullScreenWidth = NativeMethod.GetSystemMetrics(NativeMethod.SystemMetric.SM_CXFULLSCREEN);
             int fullScreenHeight = NativeMethod.GetSystemMetrics(NativeMethod.SystemMetric.SM_CYFULLSCREEN);
 
-            int windowLeft, screenWidthAfterRight, middleScreenYThreshold;
+            int windowLeft, screenWidthAfterRight, middleScreenXThreshold;
             Rect ParentLocation = window.LastParentLocation;
 
             windowLeft = (int)ParentLocation.Left;
@@ -251,9 +251,9 @@ namespace AudioEssentials.Helpers
             #region Middle
             // The fallbacks need only 30% of the popup width to be free, e.g. a 400-wide popup
             // needs 120 pixels; the popup is then kept on screen over part of the window.
-            middleScreenYThreshold = (int)(MaximumUIWidth * 0.30);
+            middleScreenXThreshold = (int)(MaximumUIWidth * 0.30);
             //OK check if the space from the left of the current window has enough space for us to draw it.
-            if (windowLeft > screenWidthAfterRight && middleScreenYThreshold <= windowLeft)
+            if (windowLeft > screenWidthAfterRight && middleScreenXThreshold <= windowLeft)
             {
                 window.SRSDisplayLocation = new Rect(Math.Max(0, window.LastParentLocation.Left - MaximumUIWidth), window.LastParentLocation.Top, MaximumUIWidth, MaximumUIHeight);
                 window.SRSDisplayLocation = ClampPosition(window.SRSDisplayLocation, fullScreenWidth, fullScreenHeight);
@@ -261,7 +261,7 @@ namespace AudioEssentials.Helpers
                     return; //good to go
             }
 
-            if (middleScreenYThreshold <= screenWidthAfterRight)
+            if (middleScreenXThreshold <= screenWidthAfterRight)
             {
                 //as a final resort the popup is kept on screen at its right edge, over the window.
                 window.SRSDisplayLocation = new Rect(Math.Min(window.LastParentLocation.Right, fullScreenWidth - MaximumUIWidth - 1), window.LastParentLocation.Top, MaximumUIWidth, MaximumUIHeight);
