@@ -1069,7 +1069,7 @@ namespace AudioEssentials
             Boolean bCheckForUpdates = m_model.preference_AutoCheckForUpdates;
             OptionsUI options = new OptionsUI(avail, m_model.preference_DefaultAudioDevice, bBootLoad, bPlayAnimation, bPlaySounds, bLaunchWithMediaPlayers, bCheckForUpdates);
 
-            if ((object)window != null)
+            if (window != null)
                 options.Owner = window;
 
             m_view.StopAllAudio(true);
@@ -1138,8 +1138,8 @@ namespace AudioEssentials
             // Maps a peak value to a 0..1 meter fraction; 32767 is the largest positive 16-bit
             // sample. Example: a peak of 1000 gives about 0.183, which is below 0.2 and becomes
             // 0.02. A peak of 2000 gives about 0.366, plus 0.7 is 1.066, clamped to 1.0.
-            double scalar = (double)1.0 / 32767;
-            double raw = (double)PeakValue;
+            double scalar = 1.0 / 32767;
+            double raw = PeakValue;
             double base1 = scalar * raw * 6;
 
             // Values under 0.2 drop to a fixed floor. Any value at or above 0.2 jumps by 0.7, so

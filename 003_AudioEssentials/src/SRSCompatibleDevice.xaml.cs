@@ -16,7 +16,7 @@ namespace AudioEssentials
             InitializeComponent();
 
             string strName;
-            ((ISRSCompatibleDevice)dev).GetFriendlyDeviceName(out strName);
+            dev.GetFriendlyDeviceName(out strName);
             text_String.Text = strName;
         }
 

@@ -89,18 +89,18 @@ namespace AudioEssentials
             // A default device never chosen (null) matches none.
             CurrentDeviceName = (CurrentDeviceName ?? "").ToLower();
             Int32 count = 0;
-            ((ISRSCompatibleDeviceList)m_DeviceList).GetCount(out count);
+            m_DeviceList.GetCount(out count);
             for (Int32 i = 0; i < count; ++i)
             {
                 SRSCompatibleDevice oNewDev;
                 String curDevice;
 
                 SRSDSPProxyLib.SRSCompatibleDevice compatDevice;
-                ((SRSDSPProxyLib.ISRSCompatibleDeviceList)m_DeviceList).GetDeviceAt(i, out compatDevice);
+                m_DeviceList.GetDeviceAt(i, out compatDevice);
                 oNewDev = new SRSCompatibleDevice(compatDevice);
 
                 combo_DeviceList.Items.Add(oNewDev);
-                ((ISRSCompatibleDevice)oNewDev.Device).GetDeviceName(out curDevice);
+                oNewDev.Device.GetDeviceName(out curDevice);
                 // Both names are compared lowered. With no match the selection stays at -1; with
                 // several matches, the last one wins.
                 if (curDevice.ToLower().CompareTo(CurrentDeviceName) == 0)

@@ -206,7 +206,7 @@ namespace AudioEssentials.UI2
             // Maps 0..99 onto the three modes: 0..33 gives 0, 34..66 gives 1, 67..99 gives 2 (for
             // example 66 times 0.03 is 1.98, which truncates to 1).
             float valueRange = 0.03f;
-            int newValue = (int)(((float)value) * valueRange);
+            int newValue = (int)(value * valueRange);
 
             // Is it something we should listen for?
             if (this.event_NewKnobValue != null)

@@ -143,7 +143,7 @@ namespace AudioEssentials.UI2
             this.currentValue = Range0Thru100;
             // Get the volume slider storyboard duration
             System.Windows.Duration sliderDuration =
-                (System.Windows.Duration)VolumeSliderDuration();
+                VolumeSliderDuration();
 
             // Get the ticks per 1% interval
             double ticksPerPercent = sliderDuration.TimeSpan.Ticks / 100;
@@ -175,7 +175,7 @@ namespace AudioEssentials.UI2
 
             e.Handled = true;
             
-            Duration sliderDuration = (Duration)VolumeSliderDuration();
+            Duration sliderDuration = VolumeSliderDuration();
 
             // With the 100-pixel track this is 200,000 ticks per pixel, so one pixel of drag is
             // one percent.
