@@ -445,7 +445,7 @@ namespace AudioEssentials
             bCurrentPowerState = true;
             // Zero means power-off has never recorded a mode. In that case the model's current
             // output mode is left as it is.
-            if (previousOutputSettingBeforePowerOff != 0)
+            if (previousOutputSettingBeforePowerOff != SRSSettings.SettingMask.eUnknown)
             {
                 m_model.SetOutputMode(previousOutputSettingBeforePowerOff);
             }
