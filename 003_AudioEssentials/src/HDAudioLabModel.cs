@@ -62,7 +62,7 @@ namespace AudioEssentials
         public static Guid const_ProductDriver = typeof(SRSDSPProxyLib.AEDriver).GUID;
 
         /// <summary>
-        /// The Windows service name 007's installer registers.
+        /// The Windows service name the DalroVik service's installer registers.
         /// </summary>
         private const string const_ServiceName = "SRSHDAudioService";
 
