@@ -129,14 +129,9 @@ namespace PeakMeter
             }
 
 
-            PeakMeterDispatch temp = new PeakMeterDispatch(m_PeakMeterThread_event_NewMeterLevel);
-            object[] args = new object[] { peakValue };
             // Elapsed runs on a thread-pool thread, so the update is marshalled to the UI
             // dispatcher. Invoke blocks this thread until the segments are updated.
-            Application.Current.Dispatcher.Invoke(temp, args);
-            peakValue = null;
-            temp = null;
-            args = null;
+            Application.Current.Dispatcher.Invoke(new PeakMeterDispatch(m_PeakMeterThread_event_NewMeterLevel), new object[] { peakValue });
         }
 
         void m_PeakMeterThread_event_NewMeterLevel(Int32[] PeakValue)
